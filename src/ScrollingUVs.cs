@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class ScrollingUVs : MonoBehaviour
+{
+    public int materialIndex = 0;
+    public Vector2 uvAnimationRate = new Vector2(1.0f, 0.0f);
+    public string textureName = "_MainTex";
+
+    Vector2 uvOffset = Vector2.zero;
+
+    void LateUpdate()
+    {
+        // The offset keeps growing while hidden, so the texture jumps on re-enable.
+        uvOffset += (uvAnimationRate * Time.deltaTime);
+        if (GetComponent<Renderer>().enabled)
+        {
+            // Renderer.materials returns per-renderer copies, leaving the shared material
+            // unchanged.
+            GetComponent<Renderer>().materials[materialIndex].SetTextureOffset(textureName, uvOffset);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class infoButtonManager : MonoBehaviour 
+{
+	public int STATE;
+	// Use this for initialization
+	void Start () 
+	{
+	
+	}
+	
+	void OnClick()
+	{
+	}
+}
