@@ -12,6 +12,7 @@ public static class Commands
 		string[] words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
 		if (words.Length == 0) return;
 		string arg = words.Length > 1 ? words[1] : "";
+		int loads = Host.Loads;
 		switch (words[0])
 		{
 			case "frames": Host.Frames(int.Parse(arg)); break;
@@ -24,6 +25,8 @@ public static class Commands
 			case "show": Show(); break;
 			default: Host.Output.WriteLine("unknown command: " + words[0]); break;
 		}
+		// A scene that the command loaded runs its first frame, as at the start.
+		if (Host.Loads != loads && !Host.QuitRequested) Host.Frame();
 	}
 
 	static GameObject Find(string name)
@@ -70,9 +73,10 @@ public static class Commands
 		Host.Output.WriteLine("scene " + Host.SceneName);
 		foreach (GameObject g in Host.Objects.Where(o => o.activeInHierarchy).ToList())
 		{
-			foreach (Component c in new Component[] { g.GetComponent<UILabel>(), g.GetComponent<Text>(), g.GetComponent<UIProgressBar>() })
+			foreach (Component c in new Component[] { g.GetComponent<UILabel>(), g.GetComponent<Text>(), g.GetComponent<UIProgressBar>(), g.GetComponent<UISprite>() })
 			{
-				if (c is UILabel l) Host.Output.WriteLine(g.name + ": " + l.text);
+				if (c is UISprite) Host.Output.WriteLine(g.name + ": (image)");
+				else if (c is UILabel l) Host.Output.WriteLine(g.name + ": " + l.text);
 				else if (c is Text t) Host.Output.WriteLine(g.name + ": " + t.text);
 				else if (c is UIProgressBar p) Host.Output.WriteLine(g.name + ": " + p.value.ToString("0.##", CultureInfo.InvariantCulture));
 			}

@@ -9,6 +9,7 @@ public static class Program
 	public static void Main(string[] args)
 	{
 		Game.Setup("PlayerPrefs.txt", Environment.TickCount);
+		Host.Log = Console.Error;
 		Game.Start(args.Length > 0 ? args[0] : null);
 		string line;
 		while (!Host.QuitRequested && (line = Console.ReadLine()) != null) Commands.Run(line);

@@ -10,6 +10,9 @@ public static partial class Scenes
 	{
 		Host.Scenes.Add(("loading", Loading));
 		Host.Scenes.Add(("MainScreen", MainScreen));
+		Host.Scenes.Add(("LevelScene", LevelScene));
+		Host.Scenes.Add(("EventScene", EventScene));
+		Host.Scenes.Add(("LoadScene", LoadScene));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null)
@@ -54,5 +57,94 @@ public static partial class Scenes
 		var volume = slider.gameObject.AddComponent<VolumeManager>();
 		volume.slide = slider;
 		EventDelegate.Set(slider.onChange, volume.OnVolumeChange);
+	}
+
+	static T Hidden<T>(T c) where T : Component
+	{
+		c.gameObject.SetActive(false);
+		return c;
+	}
+
+	// A uGUI button with its caption.
+	static Button UButton(string name, GameObject parent, string caption)
+	{
+		Button b = Add<Button>(name, parent);
+		Add<Text>(name + "Text", b.gameObject).text = caption;
+		return b;
+	}
+
+	static void LevelScene()
+	{
+		// The level grid: 30 buttons, each with its lock; locked levels' buttons start disabled.
+		GameObject ui = Obj("UI Root");
+		var grid = Add<setMissionsData>("LevelGrid", ui);
+		grid.buttons = new UIButton[30];
+		for (int i = 0; i < 30; i++)
+		{
+			GameObject button = Button("Level" + (i + 1), grid.gameObject, "" + (i + 1));
+			grid.buttons[i] = button.GetComponent<UIButton>();
+			grid.buttons[i].enabled = i == 0;
+			Add<UISprite>("lock" + (i + 1), button);
+		}
+		grid.Back = UButton("Back", ui, "Back");
+		grid.loading = Obj("loading", ui);
+		grid.loading.SetActive(false);
+		grid.Alert = Obj("Alert", ui);
+		grid.Alert.SetActive(false);
+
+		// The map: RABBIT walks over ten nodes; node N's trigger is tagged "levelN", and the
+		// lockManager of node N+1 guards level N+1's lock (node 1 has none).
+		GameObject map = Obj("Map");
+		var rabbit = Add<leveltransLateLogic>("RABBIT", map);
+		rabbit.gameObject.AddComponent<BoxCollider>();
+		rabbit.gameObject.AddComponent<Rigidbody>().isKinematic = true;
+		rabbit.starLabel = new UILabel[10];
+		GameObject explosion = Host.Prefab("explosion");
+		for (int i = 0; i < 10; i++)
+		{
+			var node = Add<lockManager>("node" + (i + 1), map);
+			node.transform.position = new Vector3(i * 10, 0, 0);
+			node.state = i == 0 ? lockManager.State.DEFAULT : (lockManager.State)(i - 1);
+			node.buttons = Obj("node" + (i + 1) + "Button", node.gameObject);
+			node.lockButtons = Add<UISprite>("node" + (i + 1) + "Lock", node.gameObject).gameObject;
+			node.explosion = explosion;
+			var trigger = node.gameObject.AddComponent<BoxCollider>();
+			trigger.isTrigger = true;
+			node.tag = "level" + (i + 1);
+			rabbit.starLabel[i] = Add<UILabel>("stars" + (i + 1), node.gameObject);
+		}
+		var pages = Add<InputHandler>("Pages", map);
+		pages.character = new GameObject[3];
+		for (int i = 0; i < 3; i++) pages.character[i] = Obj("page" + (i + 1), pages.gameObject);
+		Add<LevelCam>("Camera").target = rabbit.transform;
+	}
+
+	static void EventScene()
+	{
+		GameObject ui = Obj("UI Root");
+		Add<missionManager>("Briefing", ui);
+		foreach (string label in new[] { "levelLabel", "descriptinLabel", "mission1Label", "mission2Label", "mission3Label", "3starLabel", "2starLabel", "1starLabel" })
+			Add<UILabel>(label, ui);
+		var control = Add<EventControl>("EventControl", ui);
+		control.Back = UButton("Back", ui, "Back");
+		control.Next = UButton("Next", ui, "Next");
+		control.TutorialBut = Add<Toggle>("Tutorial", ui);
+		control.TutorialBut.isOn = true;
+	}
+
+	static void LoadScene()
+	{
+		GameObject ui = Obj("Canvas");
+		var after = Add<LoadSceneAfter>("Loader", ui);
+		after.waitTime = 3;
+		after.msg = Add<Text>("Message", ui);
+		var tips = Add<Text>("Tip", ui).gameObject.AddComponent<LoadingTips>();
+		tips.img = Add<Image>("TipImage", ui);
+		tips.imgs = new Sprite[6];
+		for (int i = 0; i < 6; i++) tips.imgs[i] = new Sprite { name = "tip" + (i + 1) };
+		tips.txt = Add<Text>("TipCaption", ui);
+		var random = Add<RandomGentrate>("Hints", ui);
+		random.tips = new GameObject[3];
+		for (int i = 0; i < 3; i++) random.tips[i] = Obj("hint" + (i + 1), random.gameObject);
 	}
 }

@@ -18,6 +18,7 @@ namespace UnityEngine
 		public static TextWriter Log;
 		public static bool QuitRequested { get; internal set; }
 		public static int SceneIndex { get; private set; } = -1;
+		public static int Loads { get; private set; }
 		public static string SceneName { get { return SceneIndex < 0 ? "" : Scenes[SceneIndex].name; } }
 		public static NetworkReachability Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 		public static int ScreenWidth = 1280, ScreenHeight = 720;
@@ -39,6 +40,14 @@ namespace UnityEngine
 			Input.Reset();
 			Random.seed = seed;
 			PlayerPrefs.Open(prefsPath);
+		}
+
+		// A prefab: an object kept out of the scene, for Instantiate to clone.
+		public static GameObject Prefab(string name)
+		{
+			var g = new GameObject(name) { asset = true };
+			World.RemoveRoot(g);
+			return g;
 		}
 
 		public static IEnumerable<GameObject> Objects { get { return World.All(); } }
@@ -76,6 +85,7 @@ namespace UnityEngine
 			foreach (GameObject g in World.roots.ToList()) World.DestroyObject(g);
 			World.Clear();
 			SceneIndex = index;
+			Loads++;
 			Output.WriteLine("load " + Scenes[index].name);
 			World.building = true;
 			try

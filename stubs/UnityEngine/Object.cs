@@ -42,7 +42,7 @@ namespace UnityEngine
 	public sealed class GameObject : Object
 	{
 		internal readonly List<Component> components = new List<Component>();
-		internal bool activeSelfValue = true;
+		internal bool activeSelfValue = true, asset;
 		internal readonly int order;
 		public string tag = "Untagged";
 		public Transform transform { get; }
@@ -59,6 +59,7 @@ namespace UnityEngine
 		}
 
 		public GameObject gameObject { get { return this; } }
+		internal bool IsAsset { get { return asset || (transform.parent != null && transform.parent.gameObject.IsAsset); } }
 		public bool activeSelf { get { return activeSelfValue; } }
 		public bool activeInHierarchy { get { return activeSelfValue && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }

@@ -169,7 +169,9 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
+		public const float Rad2Deg = (float)(180 / Math.PI);
 		public static float Abs(float f) { return Math.Abs(f); }
+		public static float Atan(float f) { return (float)Math.Atan(f); }
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Math.Clamp(t, 0f, 1f); }
 	}
 

@@ -109,7 +109,7 @@ namespace UnityEngine
 		// Lifecycle
 		internal static void ComponentAdded(Component c)
 		{
-			if (!(c is MonoBehaviour b)) return;
+			if (!(c is MonoBehaviour b) || c.gameObject.IsAsset) return;
 			toStart.Add(b);
 			if (!building && c.gameObject.activeInHierarchy) Wake(b);
 		}
