@@ -13,6 +13,7 @@ public static partial class Scenes
 		Host.Scenes.Add(("LevelScene", LevelScene));
 		Host.Scenes.Add(("EventScene", EventScene));
 		Host.Scenes.Add(("LoadScene", LoadScene));
+		Host.Scenes.Add(("MyGamePlay", MyGamePlay));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null)

@@ -1,0 +1,7 @@
+/// <summary>
+/// Which way a turn piece turns.
+/// </summary>
+public enum TurnType
+{
+	left, right
+}
