@@ -73,9 +73,11 @@ public static class Commands
 		Host.Output.WriteLine("scene " + Host.SceneName);
 		foreach (GameObject g in Host.Objects.Where(o => o.activeInHierarchy).ToList())
 		{
-			foreach (Component c in new Component[] { g.GetComponent<UILabel>(), g.GetComponent<Text>(), g.GetComponent<UIProgressBar>(), g.GetComponent<UISprite>() })
+			foreach (Component c in new Component[] { g.GetComponent<UILabel>(), g.GetComponent<Text>(), g.GetComponent<UIProgressBar>(), g.GetComponent<UISprite>(), g.GetComponent<Toggle>(), g.GetComponent<UIToggle>() })
 			{
 				if (c is UISprite) Host.Output.WriteLine(g.name + ": (image)");
+				else if (c is Toggle t1) Host.Output.WriteLine(g.name + ": " + (t1.isOn ? "on" : "off"));
+				else if (c is UIToggle t2) Host.Output.WriteLine(g.name + ": " + (t2.value ? "on" : "off"));
 				else if (c is UILabel l) Host.Output.WriteLine(g.name + ": " + l.text);
 				else if (c is Text t) Host.Output.WriteLine(g.name + ": " + t.text);
 				else if (c is UIProgressBar p) Host.Output.WriteLine(g.name + ": " + p.value.ToString("0.##", CultureInfo.InvariantCulture));

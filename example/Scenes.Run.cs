@@ -1,6 +1,7 @@
 // The run's scene: the two worlds with their style tables, the player, and blank placeholder
 // prefabs for the track pieces and the items.
 using UnityEngine;
+using UnityEngine.UI;
 
 public static partial class Scenes
 {
@@ -10,8 +11,9 @@ public static partial class Scenes
 		"FOREST2_3SML", "FOREST2_BOTH", "FOREST2_LEFT", "FOREST2_RIGHT", "FOREST2_ZIG_ZAG", "FOREST2_S_TURN",
 		"FOREST2_TUNNEL_BRIDGE", "FOREST2_BROKEN_BRIDGE", "FOREST1_2_JOIN" };
 
-	// Item ids 1 to 54 are walls, 55 and up food; 0 closes a style and has no placeholder.
-	public static string ItemTag(int id) { return id < 55 ? "wallcolliderMiddle" : "RhinoFood"; }
+	// Item ids 1 to 34 are walls, 35 to 54 falling trees (tag "Item", they stop the player as
+	// walls do), 55 and up food; 0 closes a style and has no placeholder.
+	public static string ItemTag(int id) { return id < 35 ? "wallcolliderMiddle" : id < 55 ? "Item" : "RhinoFood"; }
 
 	static void MyGamePlay()
 	{
@@ -20,6 +22,39 @@ public static partial class Scenes
 		player.transform.position = new Vector3(0, 0, -10);
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().isKinematic = true;
+		var controller = player.AddComponent<Controller>();
+		controller.explosion = Host.Prefab("explosion");
+		controller.explosion.AddComponent<MeshExploder>();
+		controller.explosion.AddComponent<ClickOrTapToExplode>();
+		controller.treeExplosion = Host.Prefab("treeExplosion");
+		GameObject pieces = Obj("treePieces", controller.treeExplosion);
+		pieces.AddComponent<MeshExploder>();
+		pieces.AddComponent<ClickOrTapToExplode_Tree>();
+		player.AddComponent<RhinoCollision>();
+		var praise = player.AddComponent<Msgalert>();
+		praise.Good_Job = Host.Prefab("Good_Job");
+		praise.Wow = Host.Prefab("Wow");
+		praise.Nice = Host.Prefab("Nice");
+		praise.Super = Host.Prefab("Super");
+		praise.Great_escape = Host.Prefab("Great_escape");
+		var magnet = Add<Magnet>("Magnet", player);
+		magnet.gameObject.AddComponent<BoxCollider>().isTrigger = true;
+		// The detector reaches ahead of the player, so items start moving before they are met.
+		var detector = Add<ItemAnimateCol>("Detector", player);
+		var reach = detector.gameObject.AddComponent<BoxCollider>();
+		reach.isTrigger = true;
+		reach.center = new Vector3(0, 0, 10);
+		reach.size = new Vector3(5, 1, 20);
+
+		Add<GameAttribute>("GameAttribute");
+		Add<missions>("Missions");
+		Add<SoundManager>("SoundManager");
+		Add<GameScreen>("GameScreen");
+		Add<AchieveMaintain>("Achievements");
+		Add<AdMobPluginInterstitial>("AdMobInterstitial");
+		Add<AdmobPluginVideo>("AdMobVideo");
+		Add<Animation>("LevelAnimation").gameObject.AddComponent<LevelAnimateScript>();
+		GameCanvas();
 
 		var ground = Add<MeshRenderer>("Ground").gameObject.AddComponent<TextureChanging>();
 		ground.texture = new Texture[] { new Texture { name = "ground1" }, new Texture { name = "ground2" } };
@@ -34,6 +69,11 @@ public static partial class Scenes
 		bgWorld.pieces[GD.FOREST1_LEFT].AddComponent<TurnItem>().turnTypeItem = TurnType.left;
 		bgWorld.pieces[GD.FOREST1_RIGHT].AddComponent<TurnItem>().turnTypeItem = TurnType.right;
 		bgWorld.pieces[GD.FOREST2_TUNNEL_BRIDGE].AddComponent<Tunnel>();
+		// Passing a strip's end piece brings a praise pop-up.
+		bgWorld.pieces[GD.EP].tag = "MsgAlert";
+		var end = bgWorld.pieces[GD.EP].AddComponent<BoxCollider>();
+		end.isTrigger = true;
+		end.size = new Vector3(10, 1, 1);
 
 		var hurdles = Obj("GameWorld");
 		hurdles.AddComponent<GameStyles>();
@@ -45,6 +85,129 @@ public static partial class Scenes
 			item.tag = ItemTag(id);
 			item.AddComponent<BoxCollider>().isTrigger = true;
 			gameWorld.items[id] = item;
+			var animation = item.AddComponent<Animation>();
+			if (item.tag == "RhinoFood")
+			{
+				item.AddComponent<ItemRotate>();
+				continue;
+			}
+			if (item.tag != "Item") continue;
+			// A falling tree: it falls as the player comes near, raising dust.
+			item.AddComponent<Rigidbody>().isKinematic = true;
+			Obj("treeDust", item);
+			var fall = item.AddComponent<ItemAnimateCtrl>();
+			fall.animType = ItemAnimateCtrl.AnimType.idle2fall;
+			fall.transTime = 1;
+			fall.idle = new ItemAnimateCtrl.AnimationSet { animation = new AnimationClip { name = "idle" } };
+			fall.fall = new ItemAnimateCtrl.AnimationSet { animation = new AnimationClip { name = "fall" } };
+			animation.clips.Add(fall.idle.animation);
+			animation.clips.Add(fall.fall.animation);
+			var thing = item.AddComponent<Item>();
+			thing.typeItem = Item.TypeItem.Obstacle;
+			thing.itemAnimCtrl = fall;
 		}
+	}
+
+	static GameObject Panel(string name, GameObject parent)
+	{
+		GameObject panel = Obj(name, parent);
+		panel.SetActive(false);
+		return panel;
+	}
+
+	static Toggle Mission(string name, GameObject parent, out Text text)
+	{
+		Toggle toggle = Add<Toggle>(name, parent);
+		text = Add<Text>(name + "Text", toggle.gameObject);
+		return toggle;
+	}
+
+	// The run's canvas: the HUD, and the pause, game-over, level-end and revive panels, hidden
+	// until the game shows them.
+	static void GameCanvas()
+	{
+		var canvas = Obj("GameCanvas");
+		canvas.AddComponent<Canvas>();
+		canvas.AddComponent<CanvasScaler>();
+		var gc = canvas.AddComponent<GameControl>();
+		gc.Pause = UButton("Pause", canvas, "Pause");
+		gc.Score = Add<Text>("Score", canvas);
+		gc.decScore = Add<Text>("decScore", canvas);
+		gc.Distance = Add<Text>("Distance", canvas);
+		gc.CrownCnt = Add<Text>("CrownCnt", canvas);
+		gc.Shield = UButton("Shield", canvas, "Shield");
+		gc.shieldPowCount = Add<Text>("ShieldCount", gc.Shield.gameObject);
+		gc.Nutro = UButton("Nutro", canvas, "Nutro");
+		gc.NutroCount = Add<Text>("NutroCount", gc.Nutro.gameObject);
+		gc.Slow = UButton("Slow", canvas, "Slow");
+		gc.SlowPowCount = Add<Text>("SlowCount", gc.Slow.gameObject);
+		gc.AutoTransform = UButton("AutoTransform", canvas, "AutoTransform");
+		gc.AutoCount = Add<Text>("AutoCount", gc.AutoTransform.gameObject);
+		gc.mission1game = Mission("Mission1Game", canvas, out gc.mission1gametext);
+		gc.mission2game = Mission("Mission2Game", canvas, out gc.mission2gametext);
+		gc.mission3game = Mission("Mission3Game", canvas, out gc.mission3gametext);
+		Add<Text>("MissionStatus", canvas).gameObject.AddComponent<missionStatus>().missionStus = canvas.transform.Find("MissionStatus").GetComponent<Text>();
+
+		gc.PauseScreen = Panel("PauseScreen", canvas);
+		gc.Resume = UButton("Resume", gc.PauseScreen, "Resume");
+		gc.Restart = UButton("Restart", gc.PauseScreen, "Restart");
+		gc.PauseQuit = UButton("PauseQuit", gc.PauseScreen, "Quit");
+		gc.mission1 = Mission("Mission1", gc.PauseScreen, out gc.mission1text);
+		gc.mission2 = Mission("Mission2", gc.PauseScreen, out gc.mission2text);
+		gc.mission3 = Mission("Mission3", gc.PauseScreen, out gc.mission3text);
+
+		gc.CommonButtons = Panel("CommonButtons", canvas);
+		gc.home = UButton("Home", gc.CommonButtons, "Home");
+		gc.level = UButton("Level", gc.CommonButtons, "Level");
+		gc.shop = UButton("Shop", gc.CommonButtons, "Shop");
+
+		gc.GameoverScreen = Panel("GameoverScreen", canvas);
+		gc.Retry = UButton("Retry", gc.GameoverScreen, "Retry");
+		gc.LeaderBoard = UButton("LeaderBoard", gc.GameoverScreen, "LeaderBoard");
+		gc.GameoverQuit = UButton("GameoverQuit", gc.GameoverScreen, "Quit");
+		gc.Free20Coins = UButton("Free20Coins", gc.GameoverScreen, "Free 20 coins");
+		gc.Free50Coins = UButton("Free50Coins", gc.GameoverScreen, "Free 50 coins");
+		gc.CurCoins = Add<Text>("CurCoins", gc.GameoverScreen);
+		gc.Total = Add<Text>("Total", gc.GameoverScreen);
+		gc.CurDist = Add<Text>("CurDist", gc.GameoverScreen);
+		gc.Best = Add<Text>("Best", gc.GameoverScreen);
+
+		gc.LevelEndScreen = Panel("LevelEndScreen", canvas);
+		gc.LevelendLeaderBoard = UButton("LevelendLeaderBoard", gc.LevelEndScreen, "LeaderBoard");
+		gc.CurCoins1 = Add<Text>("CurCoins1", gc.LevelEndScreen);
+		gc.Total1 = Add<Text>("Total1", gc.LevelEndScreen);
+		gc.CurDist1 = Add<Text>("CurDist1", gc.LevelEndScreen);
+		gc.Best1 = Add<Text>("Best1", gc.LevelEndScreen);
+		gc.Player1 = Add<Text>("Player1", gc.LevelEndScreen);
+		gc.Player2 = Add<Text>("Player2", gc.LevelEndScreen);
+		gc.Player3 = Add<Text>("Player3", gc.LevelEndScreen);
+		// The result: stars 3, 2 and 1, then each mission's tick and its text, earned or not.
+		var result = gc.LevelEndScreen.AddComponent<starManager>();
+		string[] marks = { "star3", "star2", "star1", "mission1Tick", "mission1Done", "mission2Tick", "mission2Done", "mission3Tick", "mission3Done" };
+		result.activate = new GameObject[9];
+		result.deActivate = new GameObject[9];
+		for (int i = 0; i < 9; i++)
+		{
+			result.activate[i] = Add<UISprite>(marks[i], gc.LevelEndScreen).gameObject;
+			result.deActivate[i] = Add<UISprite>(marks[i] + "Off", gc.LevelEndScreen).gameObject;
+		}
+
+		gc.ReviveScreen = Panel("ReviveScreen", canvas);
+		gc.ReviveProgress = Add<Image>("ReviveProgress", gc.ReviveScreen);
+		gc.Revive = UButton("Revive", gc.ReviveScreen, "Revive (10 gems)");
+		gc.ReviveCloseButton = Button("ReviveClose", gc.ReviveScreen, "Close").GetComponent<UIButton>();
+
+		gc.Alert = Panel("Alert", canvas);
+		Add<Text>("AlertText", gc.Alert).text = "Not enough gems";
+		Button alertClose = UButton("AlertClose", gc.Alert, "OK");
+
+		gc.Exit = Add<Canvas>("Exit", canvas);
+		gc.Exit.gameObject.SetActive(false);
+		gc.Yes = UButton("Yes", gc.Exit.gameObject, "Yes");
+
+		// What the scene's Inspector wires beside GameControl's own listeners.
+		gc.Pause.onClick.AddListener(() => { gc.PauseScreen.SetActive(true); gc.CommonButtons.SetActive(true); });
+		gc.Resume.onClick.AddListener(() => { gc.PauseScreen.SetActive(false); gc.CommonButtons.SetActive(false); });
+		alertClose.onClick.AddListener(() => gc.Alert.SetActive(false));
 	}
 }

@@ -30,10 +30,6 @@ public class BgWorld : MonoBehaviour
 		bgStyles = GetComponent<BgStyles>();
 		styleIds = GetComponent<StyleIdSM12>();
 		bgStyles.initBGStyles();
-	}
-
-	void Start()
-	{
 		currlevel = gameDb.getLevel();
 	}
 
@@ -73,11 +69,11 @@ public class BgWorld : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Drops the world's references before the scene changes.
+	/// Drops the world's strips and stops laying them before the scene changes.
 	/// </summary>
 	public void NullObjects()
 	{
-		player = null;
 		strips.Clear();
+		enabled = false;
 	}
 }

@@ -551,103 +551,103 @@ public class GameControl : MonoBehaviour
 			
 			
 		case 11:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel11Coin(gameDb.getLevel11Coin()+(int)gameOverCoin);
 			checkLevel11Stars();
 			break;
 			
 		case 12:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel12Coin(gameDb.getLevel12Coin()+(int)gameOverCoin);
 			checkLevel12Stars();
 			break;
 			
 		case 13:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel13Coin(gameDb.getLevel13Coin()+(int)gameOverCoin);
 			checkLevel13Stars();
 			break;
 			
 		case 14:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel14Coin(gameDb.getLevel14Coin()+(int)gameOverCoin);
 			checkLevel14Stars();
 			break;
 			
 		case 15:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel15Coin(gameDb.getLevel15Coin()+(int)gameOverCoin);
 			checkLevel15Stars();
 			break;
 			
 		case 16:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel16Coin(gameDb.getLevel16Coin()+(int)gameOverCoin);
 			checkLevel16Stars();
 			break;
 			
 		case 17:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel17Coin(gameDb.getLevel17Coin()+(int)gameOverCoin);
 			checkLevel17Stars();
 			break;
 			
 		case 18:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel18Coin(gameDb.getLevel18Coin()+(int)gameOverCoin);
 			checkLevel18Stars();
 			break;
 			
 		case 19:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel19Coin(gameDb.getLevel19Coin()+(int)gameOverCoin);
 			checkLevel19Stars();
 			break;
 			
 		case 20:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel20Coin(gameDb.getLevel20Coin()+(int)gameOverCoin);
 			checkLevel20Stars();
 			break;
 			
 			
 		case 21:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel21Coin(gameDb.getLevel21Coin()+(int)gameOverCoin);
 			checkLevel21Stars();
 			break;
 			
 		case 22:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel22Coin(gameDb.getLevel22Coin()+(int)gameOverCoin);
 			checkLevel22Stars();
 			break;
 			
 		case 23:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel23Coin(gameDb.getLevel23Coin()+(int)gameOverCoin);
 			checkLevel23Stars();
 			break;
 			
 		case 24:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel24Coin(gameDb.getLevel24Coin()+(int)gameOverCoin);
 			checkLevel24Stars();
 			break;
 			
 		case 25:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel25Coin(gameDb.getLevel25Coin()+(int)gameOverCoin);
 			checkLevel25Stars();
 			break;
 			
 		case 26:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel26Coin(gameDb.getLevel26Coin()+(int)gameOverCoin);
 			checkLevel26Stars();
 			break;
 			
 		case 27:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel27Coin(gameDb.getLevel27Coin()+(int)gameOverCoin);
 			checkLevel27Stars();
 			break;
 			
 		case 28:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel28Coin(gameDb.getLevel28Coin()+(int)gameOverCoin);
 			checkLevel28Stars();
 			break;
 			
 		case 29:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel29Coin(gameDb.getLevel29Coin()+(int)gameOverCoin);
 			checkLevel29Stars();
 			break;
 			
 		case 30:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel30Coin(gameDb.getLevel30Coin()+(int)gameOverCoin);
 			checkLevel30Stars();
 			break;
 			
@@ -968,6 +968,9 @@ public class GameControl : MonoBehaviour
 	/// </summary>
 	public void EnableGameOver()
 	{
+		// Closing the revive offer comes here while the countdown still runs; stopped, it cannot
+		// bank the run a second time when the bar fills.
+		StopCoroutine("ReviveFunc");
 		print("gameover enable...");
 		// Ad-free is stored as a string, and only the exact value "true" suppresses ads.
 		if(!gameDb.getAdFree().Equals("true"))
@@ -1065,103 +1068,103 @@ public class GameControl : MonoBehaviour
 			
 			
 		case 11:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel11Coin(gameDb.getLevel11Coin()+(int)gameOverCoin);
 			checkLevel11Stars();
 			break;
 			
 		case 12:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel12Coin(gameDb.getLevel12Coin()+(int)gameOverCoin);
 			checkLevel12Stars();
 			break;
 			
 		case 13:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel13Coin(gameDb.getLevel13Coin()+(int)gameOverCoin);
 			checkLevel13Stars();
 			break;
 			
 		case 14:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel14Coin(gameDb.getLevel14Coin()+(int)gameOverCoin);
 			checkLevel14Stars();
 			break;
 			
 		case 15:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel15Coin(gameDb.getLevel15Coin()+(int)gameOverCoin);
 			checkLevel15Stars();
 			break;
 			
 		case 16:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel16Coin(gameDb.getLevel16Coin()+(int)gameOverCoin);
 			checkLevel16Stars();
 			break;
 			
 		case 17:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel17Coin(gameDb.getLevel17Coin()+(int)gameOverCoin);
 			checkLevel17Stars();
 			break;
 			
 		case 18:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel18Coin(gameDb.getLevel18Coin()+(int)gameOverCoin);
 			checkLevel18Stars();
 			break;
 			
 		case 19:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel19Coin(gameDb.getLevel19Coin()+(int)gameOverCoin);
 			checkLevel19Stars();
 			break;
 			
 		case 20:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel20Coin(gameDb.getLevel20Coin()+(int)gameOverCoin);
 			checkLevel20Stars();
 			break;
 			
 			
 		case 21:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel21Coin(gameDb.getLevel21Coin()+(int)gameOverCoin);
 			checkLevel21Stars();
 			break;
 			
 		case 22:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel22Coin(gameDb.getLevel22Coin()+(int)gameOverCoin);
 			checkLevel22Stars();
 			break;
 			
 		case 23:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel23Coin(gameDb.getLevel23Coin()+(int)gameOverCoin);
 			checkLevel23Stars();
 			break;
 			
 		case 24:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel24Coin(gameDb.getLevel24Coin()+(int)gameOverCoin);
 			checkLevel24Stars();
 			break;
 			
 		case 25:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel25Coin(gameDb.getLevel25Coin()+(int)gameOverCoin);
 			checkLevel25Stars();
 			break;
 			
 		case 26:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel26Coin(gameDb.getLevel26Coin()+(int)gameOverCoin);
 			checkLevel26Stars();
 			break;
 			
 		case 27:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel27Coin(gameDb.getLevel27Coin()+(int)gameOverCoin);
 			checkLevel27Stars();
 			break;
 			
 		case 28:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel28Coin(gameDb.getLevel28Coin()+(int)gameOverCoin);
 			checkLevel28Stars();
 			break;
 			
 		case 29:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel29Coin(gameDb.getLevel29Coin()+(int)gameOverCoin);
 			checkLevel29Stars();
 			break;
 			
 		case 30:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel30Coin(gameDb.getLevel30Coin()+(int)gameOverCoin);
 			checkLevel30Stars();
 			break;
 			
@@ -1263,103 +1266,103 @@ public class GameControl : MonoBehaviour
 			
 			
 		case 11:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel11Coin(gameDb.getLevel11Coin()+(int)gameOverCoin);
 			checkLevel11Stars();
 			break;
 			
 		case 12:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel12Coin(gameDb.getLevel12Coin()+(int)gameOverCoin);
 			checkLevel12Stars();
 			break;
 			
 		case 13:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel13Coin(gameDb.getLevel13Coin()+(int)gameOverCoin);
 			checkLevel13Stars();
 			break;
 			
 		case 14:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel14Coin(gameDb.getLevel14Coin()+(int)gameOverCoin);
 			checkLevel14Stars();
 			break;
 			
 		case 15:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel15Coin(gameDb.getLevel15Coin()+(int)gameOverCoin);
 			checkLevel15Stars();
 			break;
 			
 		case 16:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel16Coin(gameDb.getLevel16Coin()+(int)gameOverCoin);
 			checkLevel16Stars();
 			break;
 			
 		case 17:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel17Coin(gameDb.getLevel17Coin()+(int)gameOverCoin);
 			checkLevel17Stars();
 			break;
 			
 		case 18:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel18Coin(gameDb.getLevel18Coin()+(int)gameOverCoin);
 			checkLevel18Stars();
 			break;
 			
 		case 19:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel19Coin(gameDb.getLevel19Coin()+(int)gameOverCoin);
 			checkLevel19Stars();
 			break;
 			
 		case 20:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel20Coin(gameDb.getLevel20Coin()+(int)gameOverCoin);
 			checkLevel20Stars();
 			break;
 			
 			
 		case 21:
-			gameDb.setLevel1Coin(gameDb.getLevel1Coin()+(int)gameOverCoin);
+			gameDb.setLevel21Coin(gameDb.getLevel21Coin()+(int)gameOverCoin);
 			checkLevel21Stars();
 			break;
 			
 		case 22:
-			gameDb.setLevel2Coin(gameDb.getLevel2Coin()+(int)gameOverCoin);
+			gameDb.setLevel22Coin(gameDb.getLevel22Coin()+(int)gameOverCoin);
 			checkLevel22Stars();
 			break;
 			
 		case 23:
-			gameDb.setLevel3Coin(gameDb.getLevel3Coin()+(int)gameOverCoin);
+			gameDb.setLevel23Coin(gameDb.getLevel23Coin()+(int)gameOverCoin);
 			checkLevel23Stars();
 			break;
 			
 		case 24:
-			gameDb.setLevel4Coin(gameDb.getLevel4Coin()+(int)gameOverCoin);
+			gameDb.setLevel24Coin(gameDb.getLevel24Coin()+(int)gameOverCoin);
 			checkLevel24Stars();
 			break;
 			
 		case 25:
-			gameDb.setLevel5Coin(gameDb.getLevel5Coin()+(int)gameOverCoin);
+			gameDb.setLevel25Coin(gameDb.getLevel25Coin()+(int)gameOverCoin);
 			checkLevel25Stars();
 			break;
 			
 		case 26:
-			gameDb.setLevel6Coin(gameDb.getLevel6Coin()+(int)gameOverCoin);
+			gameDb.setLevel26Coin(gameDb.getLevel26Coin()+(int)gameOverCoin);
 			checkLevel26Stars();
 			break;
 			
 		case 27:
-			gameDb.setLevel7Coin(gameDb.getLevel7Coin()+(int)gameOverCoin);
+			gameDb.setLevel27Coin(gameDb.getLevel27Coin()+(int)gameOverCoin);
 			checkLevel27Stars();
 			break;
 			
 		case 28:
-			gameDb.setLevel8Coin(gameDb.getLevel8Coin()+(int)gameOverCoin);
+			gameDb.setLevel28Coin(gameDb.getLevel28Coin()+(int)gameOverCoin);
 			checkLevel28Stars();
 			break;
 			
 		case 29:
-			gameDb.setLevel9Coin(gameDb.getLevel9Coin()+(int)gameOverCoin);
+			gameDb.setLevel29Coin(gameDb.getLevel29Coin()+(int)gameOverCoin);
 			checkLevel29Stars();
 			break;
 			
 		case 30:
-			gameDb.setLevel10Coin(gameDb.getLevel10Coin()+(int)gameOverCoin);
+			gameDb.setLevel30Coin(gameDb.getLevel30Coin()+(int)gameOverCoin);
 			checkLevel30Stars();
 			break;
 			

@@ -19,7 +19,11 @@ public abstract class GameTest : IDisposable
 		Game.Setup(prefsPath, 1);
 	}
 
-	public void Dispose() { File.Delete(prefsPath); }
+	public void Dispose()
+	{
+		File.Delete(prefsPath);
+		Assert.Empty(Host.Errors);
+	}
 
 	// Saves PlayerPrefs and starts the game again on them, as a player's next start.
 	protected void Restart(string scene = null)

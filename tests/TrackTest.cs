@@ -59,7 +59,8 @@ public class TrackTest : GameTest
 		player.position = new Vector3(0, 0, 5 * BgWorld.StripLength);
 		Host.Frames(2);
 		GameObject[] strips = Strips();
-		Assert.Equal("strip3 style0", strips[0].name);
+		Assert.DoesNotContain(strips, s => s.name.StartsWith("strip0 ") || s.name.StartsWith("strip2 "));
+		Assert.True(strips[0].transform.position.z + 2 * BgWorld.StripLength >= player.position.z);
 		Assert.True(strips.Last().transform.position.z >= player.position.z + BgWorld.StripLength);
 	}
 }

@@ -24,8 +24,11 @@ namespace UnityEngine
 		public static int ScreenWidth = 1280, ScreenHeight = 720;
 		// Answers for WWW: each handler returns the text for a URL, or null when it does not serve it.
 		public static readonly List<Func<string, string>> UrlHandlers = new List<Func<string, string>>();
+		// Exceptions the game's callbacks threw, each logged as Unity's console would.
+		public static readonly List<Exception> Errors = new List<Exception>();
 
 		static int pendingLoad = -1;
+		static readonly List<GameObject> prefabs = new List<GameObject>();
 		static readonly List<AsyncOperation> loading = new List<AsyncOperation>();
 
 		public static void Reset(string prefsPath, int seed)
@@ -35,6 +38,7 @@ namespace UnityEngine
 			pendingLoad = -1;
 			loading.Clear();
 			QuitRequested = false;
+			Errors.Clear();
 			Reachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 			Time.Reset();
 			Input.Reset();
@@ -47,6 +51,7 @@ namespace UnityEngine
 		{
 			var g = new GameObject(name) { asset = true };
 			World.RemoveRoot(g);
+			prefabs.Add(g);
 			return g;
 		}
 
@@ -84,6 +89,7 @@ namespace UnityEngine
 		{
 			foreach (GameObject g in World.roots.ToList()) World.DestroyObject(g);
 			World.Clear();
+			prefabs.Clear();
 			SceneIndex = index;
 			Loads++;
 			Output.WriteLine("load " + Scenes[index].name);
@@ -91,7 +97,8 @@ namespace UnityEngine
 			try
 			{
 				Scenes[index].build();
-				foreach (Component c in World.All().SelectMany(g => g.components).ToList()) FillNulls(c, 0);
+				foreach (Component c in World.All().Concat(prefabs.SelectMany(p => p.transform.SelfAndDescendants()))
+					.SelectMany(g => g.components).ToList()) FillNulls(c, 0);
 			}
 			finally { World.building = false; }
 			World.WakeAll();
@@ -144,6 +151,7 @@ namespace UnityEngine
 				if (type == typeof(string)) value = "";
 				else if (type.IsArray) value = Array.CreateInstance(type.GetElementType(), 0);
 				else if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) value = Activator.CreateInstance(type);
+				else if (type.IsClass && type.Assembly != typeof(object).Assembly && type.IsDefined(typeof(SerializableAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null) value = Activator.CreateInstance(type);
 				else if (type == typeof(GameObject) || type == typeof(Transform))
 				{
 					var g = new GameObject(f.Name);

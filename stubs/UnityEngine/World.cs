@@ -88,9 +88,16 @@ namespace UnityEngine
 			}
 			catch (TargetInvocationException e)
 			{
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-				throw;
+				Fault(e.InnerException);
+				return null;
 			}
+		}
+
+		// As in Unity, an exception ends only the callback that threw it; it is logged and counted.
+		internal static void Fault(Exception e)
+		{
+			Host.Errors.Add(e);
+			Debug.LogError(e);
 		}
 
 		static void Message(MonoBehaviour b, string name)
@@ -221,7 +228,10 @@ namespace UnityEngine
 			while (r.stack.Count > 0)
 			{
 				IEnumerator top = r.stack.Peek();
-				if (!top.MoveNext()) { r.stack.Pop(); continue; }
+				bool more;
+				try { more = top.MoveNext(); }
+				catch (Exception e) { Fault(e); break; }
+				if (!more) { r.stack.Pop(); continue; }
 				object y = top.Current;
 				if (y is IEnumerator nested) { r.stack.Push(nested); continue; }
 				r.wait = y;
@@ -302,7 +312,7 @@ namespace UnityEngine
 			for (int i = 0; i < cols.Count; i++)
 				for (int j = i + 1; j < cols.Count; j++)
 				{
-					if (cols[i].gameObject == cols[j].gameObject || !cols[i].Overlaps(cols[j])) continue;
+					if (Related(cols[i].transform, cols[j].transform) || !cols[i].Overlaps(cols[j])) continue;
 					var pair = (cols[i], cols[j]);
 					now.Add(pair);
 					if (!touching.Contains(pair)) entered.Add(pair);
@@ -322,6 +332,14 @@ namespace UnityEngine
 					SendAll(b.gameObject, "OnCollisionEnter", new Collision(a.gameObject));
 				}
 			}
+		}
+
+		// Colliders of one body (an object and its children) do not meet each other.
+		static bool Related(Transform a, Transform b)
+		{
+			for (Transform t = a; t != null; t = t.parent) if (t == b) return true;
+			for (Transform t = b; t != null; t = t.parent) if (t == a) return true;
+			return false;
 		}
 
 		static void SendAll(GameObject g, string name, object arg)

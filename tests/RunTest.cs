@@ -1,0 +1,277 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+public class RunTest : GameTest
+{
+	GameAttribute Run { get { return GameAttribute.gameAttribute; } }
+
+	// Starts level N's run from its briefing, through the loading screen.
+	void StartRun(int level = 1, bool tutorial = true)
+	{
+		PlayerPrefs.SetInt("SetLevel", level);
+		PlayerPrefs.SetString("Tut", tutorial ? "true" : "false");
+		Game.Start("EventScene");
+		Commands.Click("Next");
+		Until(() => Host.SceneName == "MyGamePlay", 400);
+		Host.Frame();
+	}
+
+	static void Until(Func<bool> done, int frames = 2000)
+	{
+		for (int i = 0; i < frames && !done(); i++) Host.Frame();
+		Assert.True(done());
+	}
+
+	static int Number(string text) { return int.Parse(Label(text)); }
+
+	[Fact]
+	public void TheRunMovesOnAndSwipesChangeLane()
+	{
+		StartRun();
+		Host.Frames(30);
+		int distance = Number("Distance");
+		Assert.True(distance > 0);
+		Commands.Swipe("left");
+		Assert.Equal(1, Run.CurStand);
+		Assert.Equal(-2, Host.Find("Player").transform.position.x);
+		Commands.Swipe("left");
+		Assert.Equal(1, Run.CurStand);
+		Commands.Swipe("right");
+		Commands.Swipe("right");
+		Assert.Equal(2, Run.CurStand);
+		Assert.Equal(2, Host.Find("Player").transform.position.x);
+		Assert.True(Number("Distance") > distance);
+	}
+
+	[Fact]
+	public void FoodAddsToTheScore()
+	{
+		StartRun();
+		Assert.Equal(0, Number("Score"));
+		Until(() => Run.coin > 0, 200);
+		Host.Frame();
+		Assert.Equal(Run.coin, Number("Score"));
+		Assert.False(Shown("ReviveScreen"));
+	}
+
+	[Fact]
+	public void AWallOffersARevivalThatGemsBuy()
+	{
+		PlayerPrefs.SetInt("TotalGems", 12);
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		Host.Frames(10);
+		float fill = Host.Find("ReviveProgress").GetComponent<UnityEngine.UI.Image>().fillAmount;
+		Assert.InRange(fill, 0.05f, 0.2f);
+		Commands.Click("Revive");
+		Assert.Equal(2, PlayerPrefs.GetInt("TotalGems"));
+		Assert.False(Shown("ReviveScreen"));
+		Assert.Equal(1, Run.reLifeCound);
+		float distance = Run.distance;
+		Host.Frames(10);
+		Assert.True(Run.distance > distance);
+	}
+
+	[Fact]
+	public void WithoutGemsTheAlertShowsAndClosingTheOfferEndsTheRun()
+	{
+		PlayerPrefs.SetInt("TotalCoin", 100);
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		int coins = Run.coin;
+		Assert.True(coins > 0);
+		Commands.Click("Revive");
+		Assert.True(Shown("Alert"));
+		Commands.Click("AlertClose");
+		Commands.Click("ReviveClose");
+		Assert.True(Shown("GameoverScreen"));
+		Host.Frames(150);
+		Assert.Equal(100 + coins, PlayerPrefs.GetInt("TotalCoin"));
+		Assert.Equal(coins, PlayerPrefs.GetInt("Level1Coin"));
+		Assert.Equal("" + coins, Label("CurCoins"));
+		Assert.Equal("" + (100 + coins), Label("Total"));
+	}
+
+	[Fact]
+	public void ALetFullBarEndsTheRunAndRatesTheLevel()
+	{
+		PlayerPrefs.SetInt("Level1Coin", 1000);
+		PlayerPrefs.SetString("level1FirstMission", "true");
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		int coins = Run.coin;
+		Until(() => Shown("GameoverScreen"), 120);
+		Assert.False(Shown("ReviveScreen"));
+		Assert.Equal(1000 + coins, PlayerPrefs.GetInt("Level1Coin"));
+		// 1000 coins or more is the second coin tier; with one mission done that is 3 stars.
+		Assert.Equal(3, PlayerPrefs.GetInt("Level1StarCound"));
+	}
+
+	[Fact]
+	public void LevelsElevenAndUpBankIntoTheirOwnCoinSlots()
+	{
+		StartRun(11, false);
+		Run.coin = 40;
+		GameControl.gc.EnableGameOver();
+		Assert.Equal(40, PlayerPrefs.GetInt("Level11Coin"));
+		Assert.Equal(0, PlayerPrefs.GetInt("Level1Coin"));
+	}
+
+	[Fact]
+	public void PowerUpsSpendAStoredBoostAndAShieldOutlastsAWall()
+	{
+		gameDb.setshieldBoost(2);
+		gameDb.setNutropowerBoost(1);
+		gameDb.setSlowMotionBoost(1);
+		gameDb.setAutoTransformBoost(1);
+		StartRun();
+		Assert.Equal("2", Label("ShieldCount"));
+		Commands.Click("Shield");
+		Assert.Equal("1", Label("ShieldCount"));
+		Assert.Equal(1, gameDb.getshieldBoost());
+		Assert.Equal(1, Run.shieldCount);
+		Host.Frames(300);
+		Assert.True(Run.isPlaying);
+		Assert.True(Run.smashCount > 0);
+		Assert.Equal(Run.smashCount, PlayerPrefs.GetInt("BarriesCound") + PlayerPrefs.GetInt("FallingTreeCound"));
+		Commands.Click("Nutro");
+		Assert.Equal(0, gameDb.getNutropowerBoost());
+		Assert.Equal(1, gameDb.getNutropowerBoostLocal());
+		Commands.Click("Slow");
+		Assert.Equal(0, gameDb.getSlowMotionBoost());
+		Assert.Equal(Run.starterSpeed, Run.speed);
+		Commands.Click("AutoTransform");
+		Assert.Equal("0", Label("AutoCount"));
+		Commands.Click("AutoTransform");
+		Assert.Equal(0, gameDb.getAutoTransformBoost());
+	}
+
+	[Fact]
+	public void PauseStopsTheRunAndResumeGoesOn()
+	{
+		StartRun();
+		Host.Frames(10);
+		Commands.Click("Pause");
+		Assert.True(Shown("PauseScreen"));
+		float distance = Run.distance;
+		Host.Frames(10);
+		Assert.Equal(distance, Run.distance);
+		Commands.Click("Resume");
+		Assert.False(Shown("PauseScreen"));
+		Host.Frames(5);
+		Assert.True(Run.distance > distance);
+		Commands.Run("key Escape");
+		Assert.True(Shown("PauseScreen"));
+		Assert.True(Run.paused);
+		Commands.Run("key Escape");
+		Assert.False(Shown("PauseScreen"));
+		Assert.False(Run.paused);
+	}
+
+	[Fact]
+	public void RestartAndRetryStartTheRunAgain()
+	{
+		StartRun();
+		Host.Frames(20);
+		Commands.Click("Pause");
+		Commands.Click("Restart");
+		Assert.False(Shown("PauseScreen"));
+		Assert.True(Run.distance < 1);
+		Host.Frames(5);
+		Assert.True(Run.distance > 0);
+		Until(() => Shown("ReviveScreen"));
+		Commands.Click("ReviveClose");
+		Commands.Click("Retry");
+		Assert.False(Shown("GameoverScreen"));
+		Assert.True(Run.isPlaying);
+		Assert.Equal(0, Run.coin);
+	}
+
+	[Fact]
+	public void LeavingFromPauseBanksTheRunAndLoadsTheChosenScene()
+	{
+		StartRun();
+		Until(() => Run.coin > 0, 200);
+		int coins = Run.coin;
+		Commands.Click("Pause");
+		Commands.Click("Home");
+		Assert.Equal(coins, PlayerPrefs.GetInt("TotalCoin"));
+		Assert.Equal("MainScreen", PlayerPrefs.GetString("scene"));
+		Assert.Equal("LoadScene", Host.SceneName);
+
+		StartRun();
+		Commands.Click("Pause");
+		Commands.Click("Level");
+		Assert.Equal("LevelScene", PlayerPrefs.GetString("scene"));
+		Assert.Equal(coins, PlayerPrefs.GetInt("TotalCoin"));
+
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		Commands.Click("ReviveClose");
+		int banked = PlayerPrefs.GetInt("TotalCoin");
+		Commands.Click("Home");
+		Assert.Equal(banked, PlayerPrefs.GetInt("TotalCoin"));
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		Commands.Click("ReviveClose");
+		Commands.Click("LeaderBoard");
+		Assert.Contains("load LeaderBoard: that scene is not built", output.ToString());
+	}
+
+	[Fact]
+	public void DoneMissionsEndTheLevelWithItsStarsAndOpenTheNext()
+	{
+		StartRun();
+		Assert.Equal("Reach 1000 Meters. ", Label("Mission1GameText"));
+		Host.Frames(10);
+		Assert.StartsWith("M1:(", Label("MissionStatus"));
+		Run.distance = 2500;
+		Host.Frames(10);
+		Assert.True(missions.instance.Mission2Complete);
+		Assert.False(missions.instance.Mission3Complete);
+		Assert.True(Host.Find("Mission2Game").GetComponent<UnityEngine.UI.Toggle>().isOn);
+		Assert.StartsWith("M1:(1000/1000), M2:(2000/2000), M3:(25", Label("MissionStatus"));
+		Run.distance = 3000;
+		Host.Frame();
+		Assert.Equal("true", PlayerPrefs.GetString("level1TrdMission"));
+		Assert.Equal("true", PlayerPrefs.GetString("Level2"));
+		Until(() => Shown("ReviveScreen"));
+		Until(() => Shown("LevelEndScreen"), 120);
+		Assert.False(Shown("GameoverScreen"));
+		Assert.True(Shown("mission3Tick"));
+		Assert.True(Shown("star3Off"));
+		// Zero coin tier with all three missions done.
+		Assert.Equal(3, PlayerPrefs.GetInt("Level1StarCound"));
+		Game.Start("LevelScene");
+		Assert.Equal(2, PlayerPrefs.GetInt("FinalLevel"));
+		Assert.False(Shown("Level2/lock2"));
+	}
+
+	[Fact]
+	public void AchievementsAreEarnedDuringTheRunAndPraisePopsUpAfterLevelThree()
+	{
+		StartRun(4, false);
+		Run.distance = 1500;
+		Host.Frame();
+		Assert.Equal(1, gameDb.getAcheive1());
+		Assert.Equal(0, gameDb.getAcheive8());
+		Until(() => Host.Find("Good_Job(Clone)") || Host.Find("Wow(Clone)") || Host.Find("Nice(Clone)") || Host.Find("Super(Clone)") || Host.Find("Great_escape(Clone)"), 600);
+	}
+
+	[Fact]
+	public void Free20CoinsPaysAfterTheAdAndFree50CoinsLoadsOnly()
+	{
+		PlayerPrefs.SetInt("TotalCoin", 5);
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		Commands.Click("ReviveClose");
+		int total = PlayerPrefs.GetInt("TotalCoin");
+		Commands.Click("Free20Coins");
+		Host.Frames(3);
+		Assert.Equal(total + 20, PlayerPrefs.GetInt("TotalCoin"));
+		Commands.Click("Free50Coins");
+		Host.Frames(3);
+		Assert.Equal(total + 20, PlayerPrefs.GetInt("TotalCoin"));
+	}
+}
