@@ -18,7 +18,8 @@ public static class Commands
 			case "frames": Host.Frames(int.Parse(arg)); break;
 			case "click": Click(arg); break;
 			case "swipe": Swipe(arg); break;
-			case "key": Host.Key(Enum.Parse<KeyCode>(arg, true)); Host.Frame(); break;
+			// The key is down for one frame; what it opened starts on the next.
+			case "key": Host.Key(Enum.Parse<KeyCode>(arg, true)); Host.Frames(2); break;
 			case "type": With<UIInput>(arg, i => i.value = words.Length > 2 ? words[2] : ""); break;
 			case "slide": With<UIProgressBar>(arg, s => s.value = float.Parse(words[2], CultureInfo.InvariantCulture)); break;
 			case "net": Host.Reachability = arg == "off" ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork; break;

@@ -200,10 +200,22 @@ public static partial class Scenes
 		gc.Alert = Panel("Alert", canvas);
 		Add<Text>("AlertText", gc.Alert).text = "Not enough gems";
 		Button alertClose = UButton("AlertClose", gc.Alert, "OK");
+		// The store's gem buttons on the alert: a purchase during the revive offer revives.
+		var menu = canvas.AddComponent<MenuControl>();
+		menu.gameScreen = true;
+		menu.TOKEN_500 = Button("TOKEN_500", gc.Alert, "500 gems").GetComponent<UIButton>();
+		menu.TOKEN_1000 = Button("TOKEN_1000", gc.Alert, "1000 gems").GetComponent<UIButton>();
 
 		gc.Exit = Add<Canvas>("Exit", canvas);
 		gc.Exit.gameObject.SetActive(false);
 		gc.Yes = UButton("Yes", gc.Exit.gameObject, "Yes");
+		menu.Exit = gc.Exit;
+		// soundScript comes first, so that its Start sets the toggle before the toggle starts.
+		var soundScript = Add<soundScript>("Sound", canvas);
+		var sound = soundScript.gameObject.AddComponent<UIToggle>();
+		soundScript.GameScreen = true;
+		soundScript.sound = sound;
+		EventDelegate.Set(sound.onChange, soundScript.sounds);
 
 		// What the scene's Inspector wires beside GameControl's own listeners.
 		gc.Pause.onClick.AddListener(() => { gc.PauseScreen.SetActive(true); gc.CommonButtons.SetActive(true); });

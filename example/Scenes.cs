@@ -54,6 +54,7 @@ public static partial class Scenes
 		log.Buttons = new[] { Button("Login", log.gameObject, "Login"), Button("Logout", log.gameObject, "Logout") };
 		Add<UILabel>("TotalHour", ui).gameObject.AddComponent<totalHourLabel>();
 		Add<UILabel>("LastPlayed", ui).gameObject.AddComponent<lastPalyedLabel>();
+		MainMenu(ui, log);
 		var slider = Add<UISlider>("Volume", ui);
 		var volume = slider.gameObject.AddComponent<VolumeManager>();
 		volume.slide = slider;

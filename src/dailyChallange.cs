@@ -29,7 +29,6 @@ public class dailyChallange : MonoBehaviour {
 	
 	
 	public void callDailyChallange(){
-		PlayerPrefs.DeleteAll();
 		if (gameDb.getCurrentDateForDailyChalange ().Equals (string.Empty)){
 			print("XXX");
 			gameDb.saveCurrentDateForDailyChallange(DateTime.Now.ToBinary().ToString());

@@ -92,13 +92,17 @@ public class UIToggle : MonoBehaviour
 {
 	public static UIToggle current;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
-	bool state;
+	bool state, started;
+
+	// As NGUI does, a value set before the toggle's own Start is its starting state, set quietly.
+	void Start() { started = true; }
 
 	public bool value
 	{
 		get { return state; }
 		set
 		{
+			if (!started) { state = value; return; }
 			if (state == value) return;
 			state = value;
 			current = this;

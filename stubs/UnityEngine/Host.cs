@@ -31,8 +31,12 @@ namespace UnityEngine
 		static readonly List<GameObject> prefabs = new List<GameObject>();
 		static readonly List<AsyncOperation> loading = new List<AsyncOperation>();
 
+		// Stand-ins whose state lasts as long as the app register here to start anew.
+		internal static event Action Resetting;
+
 		public static void Reset(string prefsPath, int seed)
 		{
+			Resetting?.Invoke();
 			World.Clear();
 			SceneIndex = -1;
 			pendingLoad = -1;

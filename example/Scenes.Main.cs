@@ -1,0 +1,134 @@
+// The main screen's menu, store, exit dialog, daily bonus and challenge, achievements, medals
+// and sound, added to MainScreen.
+using UnityEngine;
+using UnityEngine.UI;
+
+public static partial class Scenes
+{
+	static readonly int[] ProgressOf = { 1, 3, 5, 6, 7, 8, 9, 11, 12, 13, 14, 16, 18, 19, 20 };
+
+	static void MainMenu(GameObject ui, logButtonManager log)
+	{
+		Add<rndNo>("rndNo");
+		var menu = Add<MenuControl>("MenuControl");
+		menu.Play = UButton("Play", ui, "Play");
+		menu.LB = UButton("LeaderBoard", ui, "LeaderBoard");
+		menu.easyToggle = Add<Toggle>("Easy", ui);
+		menu.hardToggle = Add<Toggle>("Hard", ui);
+		// The two toggles are one group: turning one on turns the other off.
+		menu.easyToggle.onValueChanged.AddListener(on => { if (on) menu.hardToggle.isOn = false; });
+		menu.hardToggle.onValueChanged.AddListener(on => { if (on) menu.easyToggle.isOn = false; });
+		menu.SOCIAL_FB = Button("SOCIAL_FB", ui, "Facebook").GetComponent<UIButton>();
+		menu.SOCIAL_LB = Button("SOCIAL_LB", ui, "Leaderboard").GetComponent<UIButton>();
+		menu.CONNECT_FB = Button("CONNECT_FB", ui, "Connect Facebook").GetComponent<UIButton>();
+		menu.CONNECT_LB = Button("CONNECT_LB", ui, "Connect leaderboard").GetComponent<UIButton>();
+		menu.Login = log.Buttons[0].GetComponent<UIButton>();
+		menu.Logout = log.Buttons[1].GetComponent<UIButton>();
+		menu.Level = Obj("LevelPanel", ui);
+
+		GameObject store = Obj("Store", ui);
+		menu.COIN_5000 = Button("COIN_5000", store, "5000 coins").GetComponent<UIButton>();
+		menu.COIN_10000 = Button("COIN_10000", store, "10000 coins").GetComponent<UIButton>();
+		menu.COIN_30000 = Button("COIN_30000", store, "30000 coins").GetComponent<UIButton>();
+		menu.COIN_50000 = Button("COIN_50000", store, "50000 coins").GetComponent<UIButton>();
+		menu.TOKEN_500 = Button("TOKEN_500", store, "500 gems").GetComponent<UIButton>();
+		menu.TOKEN_1000 = Button("TOKEN_1000", store, "1000 gems").GetComponent<UIButton>();
+		menu.AlertBox = Obj("AlertBox", ui);
+		menu.message = Add<UILabel>("AlertMessage", menu.AlertBox);
+		menu.ALERTCOIN_5000 = Button("ALERTCOIN_5000", menu.AlertBox, "5000 coins").GetComponent<UIButton>();
+		menu.ALERTCOIN_10000 = Button("ALERTCOIN_10000", menu.AlertBox, "10000 coins").GetComponent<UIButton>();
+		menu.AlertBox.SetActive(false);
+
+		// The exit dialog: the rate or ad-free offer (ExitAlert) or the plain exit (ExitAlert1).
+		menu.Exit = Add<Canvas>("Exit", ui);
+		var exit = menu.Exit.gameObject.AddComponent<ExitScript>();
+		exit.exitAlert = Obj("ExitAlert", menu.Exit.gameObject);
+		menu.Yes = UButton("Yes", exit.exitAlert, "Yes");
+		Button no = UButton("No", exit.exitAlert, "No");
+		exit.adFreeAlert = Obj("AdFreeAlert", exit.exitAlert);
+		exit.adFreeText = Add<Text>("AdFreeText", exit.adFreeAlert);
+		exit.buyBtn = menu.buyButton = Add<Button>("Buy", exit.adFreeAlert);
+		exit.adFreeBtnText = Add<Text>("BuyText", exit.buyBtn.gameObject);
+		exit.exitAlert1 = Obj("ExitAlert1", menu.Exit.gameObject);
+		menu.Yes1 = UButton("Yes1", exit.exitAlert1, "Yes");
+		Button no1 = UButton("No1", exit.exitAlert1, "No");
+		foreach (Button close in new[] { no, no1 })
+			close.onClick.AddListener(() =>
+			{
+				exit.exitAlert.SetActive(false);
+				exit.adFreeAlert.SetActive(false);
+				exit.exitAlert1.SetActive(false);
+				exit.reset();
+				menu.Exit.gameObject.SetActive(false);
+			});
+		exit.exitAlert.SetActive(false);
+		exit.adFreeAlert.SetActive(false);
+		exit.exitAlert1.SetActive(false);
+		menu.Exit.gameObject.SetActive(false);
+
+		// The daily bonus: the streak's days are ticked, Collect pays today's reward.
+		GameObject bonusPanel = Obj("DailyBonus", ui);
+		var bonus = Add<dailyBonus>("DailyBonusControl", bonusPanel);
+		Obj("Bonuscoins", bonusPanel);
+		bonus.Collect = UButton("Collect", bonusPanel, "Collect");
+		GameObject[] days = new GameObject[5];
+		for (int i = 0; i < 5; i++)
+		{
+			days[i] = Add<UISprite>("Day" + (i + 1), bonusPanel).gameObject;
+			days[i].SetActive(false);
+		}
+		bonus.Day1 = days[0]; bonus.Day2 = days[1]; bonus.Day3 = days[2]; bonus.Day4 = days[3]; bonus.Day5 = days[4];
+		bonus.PopUp = Obj("PopUp", bonusPanel);
+		bonus.msg = Add<Text>("PopUpText", bonus.PopUp);
+		bonus.PopUp.SetActive(false);
+		UButton("DailyBonusClose", bonusPanel, "Close").onClick.AddListener(() => bonusPanel.SetActive(false));
+
+		// The daily challenge and its labels.
+		GameObject challenge = Obj("DailyChallenge", ui);
+		Add<UILabel>("Challange", challenge).gameObject.AddComponent<dailyChallange>();
+		Add<UILabel>("coinValue", challenge);
+		Add<UILabel>("distanceValue", challenge).gameObject.AddComponent<updateValue>();
+
+		// Achievements: a card each, its claim button and, for those that count, its progress.
+		GameObject achievements = Obj("Achievements", ui);
+		var progress = Add<updateAchieve>("AchievementProgress", achievements);
+		progress.lbl = new UILabel[ProgressOf.Length];
+		for (int n = 1; n <= 24; n++)
+		{
+			var card = Add<achieveManager>("Achieve" + n, achievements);
+			card.state = (achieveManager.State)(n - 1);
+			card.bgTexture = Add<UITexture>("Achieve" + n + "Bg", card.gameObject);
+			card.claimBut = Button("Achieve" + n + "Claim", card.gameObject, "Claim");
+			card.claimBut.AddComponent<claimButClick>().state = (claimButClick.State)(n - 1);
+			int index = System.Array.IndexOf(ProgressOf, n);
+			if (index >= 0) progress.lbl[index] = Add<UILabel>("Achieve" + n + "Progress", card.gameObject);
+		}
+
+		// Medals: earned from the saved counters, each tile pays its reward once.
+		GameObject medals = Obj("Medals", ui);
+		medals.AddComponent<medalMaintain>();
+		for (int n = 1; n <= 14; n++)
+		{
+			var tile = Add<medalManager>("Medal" + n, medals);
+			tile.state = (medalManager.State)(n - 1);
+			tile.bgTexture = Add<UITexture>("Medal" + n + "Bg", tile.gameObject);
+			tile.mainLabel = Add<UILabel>("Medal" + n + "Label", tile.gameObject);
+		}
+		string[] tiles = { "ShareTile", "RateTile", "OurGamesTile", "LikeTile" };
+		string[] urls = { "", "store://rate", "store://our-games", "social://like" };
+		for (int i = 0; i < 4; i++)
+		{
+			var tile = Add<medalClicks>(tiles[i], medals);
+			tile.state = (medalClicks.State)i;
+			tile.Url = urls[i];
+		}
+
+		// soundScript comes first, so that its Start sets the toggle before the toggle starts.
+		var soundScript = Add<soundScript>("Sound", ui);
+		var sound = soundScript.gameObject.AddComponent<UIToggle>();
+		soundScript.sound = sound;
+		EventDelegate.Set(sound.onChange, soundScript.sounds);
+		Add<clickUrl>("Website", ui).url = "site://home";
+		Add<click>("Clock", ui);
+	}
+}

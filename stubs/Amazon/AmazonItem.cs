@@ -1,0 +1,2 @@
+// Stand-in for the Amazon in-app purchasing plug-in: the game only names its item type.
+public class AmazonItem { }
