@@ -155,6 +155,7 @@ public static partial class Scenes
 		gc.mission1 = Mission("Mission1", gc.PauseScreen, out gc.mission1text);
 		gc.mission2 = Mission("Mission2", gc.PauseScreen, out gc.mission2text);
 		gc.mission3 = Mission("Mission3", gc.PauseScreen, out gc.mission3text);
+		BoostShop(Obj("BoostShop", gc.PauseScreen), true);
 
 		gc.CommonButtons = Panel("CommonButtons", canvas);
 		gc.home = UButton("Home", gc.CommonButtons, "Home");

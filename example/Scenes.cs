@@ -55,6 +55,7 @@ public static partial class Scenes
 		Add<UILabel>("TotalHour", ui).gameObject.AddComponent<totalHourLabel>();
 		Add<UILabel>("LastPlayed", ui).gameObject.AddComponent<lastPalyedLabel>();
 		MainMenu(ui, log);
+		Shop(ui);
 		var slider = Add<UISlider>("Volume", ui);
 		var volume = slider.gameObject.AddComponent<VolumeManager>();
 		volume.slide = slider;
