@@ -14,6 +14,8 @@ public static partial class Scenes
 		Host.Scenes.Add(("EventScene", EventScene));
 		Host.Scenes.Add(("LoadScene", LoadScene));
 		Host.Scenes.Add(("MyGamePlay", MyGamePlay));
+		Host.Scenes.Add(("Login", Login));
+		Host.Scenes.Add(("LeaderBoard", LeaderBoard));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null)

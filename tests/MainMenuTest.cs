@@ -14,10 +14,12 @@ public class MainMenuTest : GameTest
 		foreach (var (button, scene) in new[] { ("LeaderBoard", "LeaderBoard"), ("SOCIAL_LB", "LeaderBoard"), ("CONNECT_LB", "LeaderBoard"),
 			("SOCIAL_FB", "FBShare"), ("CONNECT_FB", "FBShare"), ("Login", "Login") })
 		{
+			Game.Start("MainScreen");
 			output.GetStringBuilder().Clear();
 			Commands.Click(button);
 			Assert.Contains("load " + scene, output.ToString());
 		}
+		Game.Start("MainScreen");
 		Commands.Click("Hard");
 		Assert.Equal("hard", PlayerPrefs.GetString("mode"));
 		Commands.Click("Easy");

@@ -216,7 +216,7 @@ public class RunTest : GameTest
 		Until(() => Shown("ReviveScreen"));
 		Commands.Click("ReviveClose");
 		Commands.Click("LeaderBoard");
-		Assert.Contains("load LeaderBoard: that scene is not built", output.ToString());
+		Assert.Equal("LeaderBoard", Host.SceneName);
 	}
 
 	[Fact]
