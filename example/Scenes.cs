@@ -16,6 +16,7 @@ public static partial class Scenes
 		Host.Scenes.Add(("MyGamePlay", MyGamePlay));
 		Host.Scenes.Add(("Login", Login));
 		Host.Scenes.Add(("LeaderBoard", LeaderBoard));
+		Host.Scenes.Add(("FBShare", FBShare));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null)

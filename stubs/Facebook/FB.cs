@@ -27,7 +27,7 @@ public sealed partial class FB
 
 	static FB()
 	{
-		Host.Resetting += () => { IsLoggedIn = false; AccessToken = ""; };
+		Host.Resetting += () => { IsLoggedIn = false; AccessToken = ""; FacebookImpl = null; };
 		Host.UrlHandlers.Add(url =>
 		{
 			if (!IsLoggedIn || url != "https://graph.facebook.com/me?access_token=" + AccessToken) return null;
