@@ -12,21 +12,26 @@ public static class Commands
 		string[] words = line.Trim().Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
 		if (words.Length == 0) return;
 		string arg = words.Length > 1 ? words[1] : "";
-		int loads = Host.Loads;
 		switch (words[0])
 		{
-			case "frames": Host.Frames(int.Parse(arg)); break;
+			case "frames": Frames(int.Parse(arg)); break;
 			case "click": Click(arg); break;
 			case "swipe": Swipe(arg); break;
 			// The key is down for one frame; what it opened starts on the next.
-			case "key": Host.Key(Enum.Parse<KeyCode>(arg, true)); Host.Frames(2); break;
+			case "key": Host.Key(Enum.Parse<KeyCode>(arg, true)); Frames(2); break;
 			case "type": With<UIInput>(arg, i => i.value = words.Length > 2 ? words[2] : ""); break;
 			case "slide": With<UIProgressBar>(arg, s => s.value = float.Parse(words[2], CultureInfo.InvariantCulture)); break;
 			case "net": Host.Reachability = arg == "off" ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork; break;
 			case "show": Show(); break;
 			default: Host.Output.WriteLine("unknown command: " + words[0]); break;
 		}
-		// A scene that the command loaded runs its first frame, as at the start.
+	}
+
+	// Runs n frames; a scene that they loaded then runs its first frame, as at the start.
+	static void Frames(int n)
+	{
+		int loads = Host.Loads;
+		Host.Frames(n);
 		if (Host.Loads != loads && !Host.QuitRequested) Host.Frame();
 	}
 
@@ -44,19 +49,25 @@ public static class Commands
 		T c = g.GetComponent<T>();
 		if (c == null) { Host.Output.WriteLine(name + " has no " + typeof(T).Name); return; }
 		act(c);
-		Host.Frame();
+		Frames(1);
 	}
 
 	public static void Click(string name)
 	{
-		GameObject g = Find(name);
-		if (g == null) return;
+		GameObject g = Host.Find(name);
+		if (g == null)
+		{
+			// Else an immediate-mode (OnGUI) button with that text, pressed for one frame.
+			Host.PressGUI(name);
+			Frames(1);
+			return;
+		}
 		Button button = g.GetComponent<Button>();
 		Toggle toggle = g.GetComponent<Toggle>();
 		if (button != null) button.onClick.Invoke();
 		else if (toggle != null) toggle.isOn = !toggle.isOn;
 		g.SendMessage("OnClick");
-		Host.Frame();
+		Frames(1);
 	}
 
 	public static void Swipe(string direction)
@@ -64,9 +75,9 @@ public static class Commands
 		Vector3 from = new Vector3(Screen.width / 2, Screen.height / 2, 0);
 		Vector3 step = direction == "left" ? new Vector3(-40, 0, 0) : direction == "right" ? new Vector3(40, 0, 0)
 			: direction == "up" ? new Vector3(0, 40, 0) : new Vector3(0, -40, 0);
-		for (int i = 0; i <= 4; i++) { Host.Mouse(from + step * i, true); Host.Frame(); }
+		for (int i = 0; i <= 4; i++) { Host.Mouse(from + step * i, true); Frames(1); }
 		Host.Mouse(from + step * 4, false);
-		Host.Frame();
+		Frames(1);
 	}
 
 	public static void Show()

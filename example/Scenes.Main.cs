@@ -47,6 +47,7 @@ public static partial class Scenes
 		Button no = UButton("No", exit.exitAlert, "No");
 		exit.adFreeAlert = Obj("AdFreeAlert", exit.exitAlert);
 		exit.adFreeText = Add<Text>("AdFreeText", exit.adFreeAlert);
+		UButton("AdFreeStore", exit.adFreeAlert, "Store").onClick.AddListener(exit.Adfree);
 		exit.buyBtn = menu.buyButton = Add<Button>("Buy", exit.adFreeAlert);
 		exit.adFreeBtnText = Add<Text>("BuyText", exit.buyBtn.gameObject);
 		exit.exitAlert1 = Obj("ExitAlert1", menu.Exit.gameObject);
@@ -104,6 +105,12 @@ public static partial class Scenes
 			if (index >= 0) progress.lbl[index] = Add<UILabel>("Achieve" + n + "Progress", card.gameObject);
 		}
 
+		// A card still to come: greyed.
+		var soon = Add<test>("Achieve25", achievements);
+		soon.bgTexture = Add<UITexture>("Achieve25Bg", soon.gameObject);
+		soon.mainLabel = Add<UILabel>("Achieve25Label", soon.gameObject);
+		soon.climButSlicedSprite = Add<UISprite>("Achieve25Claim", soon.gameObject);
+
 		// Medals: earned from the saved counters, each tile pays its reward once.
 		GameObject medals = Obj("Medals", ui);
 		medals.AddComponent<medalMaintain>();
@@ -130,5 +137,18 @@ public static partial class Scenes
 		EventDelegate.Set(sound.onChange, soundScript.sounds);
 		Add<clickUrl>("Website", ui).url = "site://home";
 		Add<click>("Clock", ui);
+		var quit = Add<ButtonManager>("QuitControl", ui);
+		UButton("Quit", ui, "Quit").onClick.AddListener(quit.ExitPressed);
+		Obj("CoinIcon", ui).AddComponent<rotation>();
+		Add<Animator>("NotificationAnimator", Add<NotfDisable>("Notification", ui).gameObject);
+
+		// The backdrop: two strips that move on in turn, and the animal walking the menu.
+		var strips = Obj("Backdrop").AddComponent<stripMovement>();
+		strips.gameObject.AddComponent<ScreenAdopt3>().pos = new Vector3(0, 0, 2);
+		strips.bg = new[] { Obj("Strip0", strips.gameObject), Obj("Strip1", strips.gameObject) };
+		strips.bg[0].transform.position = new Vector3(0, -1, -49);
+		strips.bg[1].transform.position = new Vector3(0, -1, 0);
+		var walker = Add<Animation>("MenuAnimal").gameObject.AddComponent<menuAnimation>();
+		walker.anim = new[] { "walk", "idleRight", "idleLeft" };
 	}
 }

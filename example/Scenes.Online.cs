@@ -98,6 +98,13 @@ public static partial class Scenes
 		UIButton ok = NButton("AlertOK", user.alertBox, "OK");
 		ok.onClick.Add(new EventDelegate(() => user.alertBox.SetActive(false)));
 		user.pbar = list.pbar = Page("ProgressBar", ui, false);
+		user.pbar.AddComponent<pgbarRoatate>();
+		var square = user.LBView.AddComponent<ScreenAdopt>();
+		square.panel = list.draggablePanel.transform;
+		square.scale = new Vector3(1, 0.8f, 1);
+		square.panelH = 400;
+		var submit = Add<SubmitFunction>("Submit", ui);
+		user.LoginnameInput.onChange.Add(new EventDelegate(submit.MySubmitFunction));
 		user.playButton = NButton("Play", ui, "Play");
 		user.homeButton = NButton("Home", ui, "Home");
 		user.closebutton = NButton("Close", ui, "Close");

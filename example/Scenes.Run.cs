@@ -37,6 +37,9 @@ public static partial class Scenes
 		praise.Nice = Host.Prefab("Nice");
 		praise.Super = Host.Prefab("Super");
 		praise.Great_escape = Host.Prefab("Great_escape");
+		// Each praise shows for a moment.
+		foreach (GameObject shown in new[] { praise.Good_Job, praise.Wow, praise.Nice, praise.Super, praise.Great_escape })
+			shown.AddComponent<DestroyAfterTime>().waitTime = 1.5f;
 		var magnet = Add<Magnet>("Magnet", player);
 		magnet.gameObject.AddComponent<BoxCollider>().isTrigger = true;
 		// The detector reaches ahead of the player, so items start moving before they are met.
@@ -58,6 +61,11 @@ public static partial class Scenes
 
 		var ground = Add<MeshRenderer>("Ground").gameObject.AddComponent<TextureChanging>();
 		ground.texture = new Texture[] { new Texture { name = "ground1" }, new Texture { name = "ground2" } };
+		ground.gameObject.AddComponent<ScrollingUVs>();
+		ground.gameObject.AddComponent<SettingMaterial>().materials = new[] { ground.GetComponent<Renderer>().sharedMaterial };
+		Add<ReloadScene>("ReloadScene");
+		var ids = Add<currScreenId>("ScreenIds");
+		ids.gameObject.AddComponent<FromScreenId>();
 
 		var bg = Obj("BgWorld");
 		bg.AddComponent<BgStyles>();
@@ -142,6 +150,10 @@ public static partial class Scenes
 		gc.Slow = UButton("Slow", canvas, "Slow");
 		gc.SlowPowCount = Add<Text>("SlowCount", gc.Slow.gameObject);
 		gc.AutoTransform = UButton("AutoTransform", canvas, "AutoTransform");
+		gc.AutoTransform.gameObject.AddComponent<AutoTransform>();
+		var header = Add<RectTransform>("Header", canvas).gameObject.AddComponent<header>();
+		header.scale = new Vector3(600, 80, 0);
+		header.pos = new Vector3(0, -40, 0);
 		gc.AutoCount = Add<Text>("AutoCount", gc.AutoTransform.gameObject);
 		gc.mission1game = Mission("Mission1Game", canvas, out gc.mission1gametext);
 		gc.mission2game = Mission("Mission2Game", canvas, out gc.mission2gametext);

@@ -27,8 +27,15 @@ public static partial class Scenes
 
 	static void Shop(GameObject ui)
 	{
-		GameObject shop = Opened("Shop", ui, "ShopButton", "ShopClose");
+		// The shop opens and closes with the scene's panel switchers.
+		GameObject shop = Obj("Shop", ui);
+		Button("ShopButton", ui, "Shop").AddComponent<clickGameObjects>().openGameObject = new[] { shop };
+		Button("ShopClose", shop, "Close").AddComponent<restInfoManager>().invisiblegameObject = new[] { shop };
+		shop.AddComponent<ScreenAdopt2>().scale = new Vector3(0.8f, 0.8f, 1);
+		shop.SetActive(false);
 		GameObject shopScreen = Obj("ShopScreen", shop);
+		// The costume button shows again for each animal; costumeClick hides it where owned.
+		var costumeButtons = shopScreen.AddComponent<butButtonTrue>();
 
 		// The nine animals side by side (swipes choose one), each of the first three with three
 		// models, the others with one.
@@ -53,6 +60,7 @@ public static partial class Scenes
 
 		// Costumes: the buy button, a preview of the costume, and the default colours.
 		var costume = Button("BuyCostume", shopScreen, "Costume").AddComponent<costumeClick>();
+		costumeButtons.groupButton = new[] { costume.gameObject };
 		costume.label = Add<UILabel>("CostumePrice", costume.gameObject);
 		costume.lockTexture = Add<UISprite>("CostumeLock", shopScreen).gameObject;
 		GameObject preview = Opened("CostumePreview", shopScreen, "PreviewCostume", "PreviewClose");
@@ -104,10 +112,18 @@ public static partial class Scenes
 		boostBack.SetActive(false);
 
 		// The info gallery: swipes move between its pages.
-		GameObject info = Opened("Info", ui, "InfoButton", "InfoClose");
+		GameObject info = Obj("Info", ui);
+		Button("InfoButton", ui, "Info").AddComponent<clickGameObject>().openGameObject = new[] { info };
+		Button("InfoClose", info, "Close").AddComponent<restInfoManager>().invisiblegameObject = new[] { info };
+		info.AddComponent<dragScreen>();
 		var gallery = info.AddComponent<infoManager>();
 		gallery.character = new GameObject[4];
-		for (int i = 0; i < 4; i++) gallery.character[i] = Obj("InfoPage" + (i + 1), info);
+		for (int i = 0; i < 4; i++)
+		{
+			gallery.character[i] = Obj("InfoPage" + (i + 1), info);
+			gallery.character[i].AddComponent<infoButtonManager>().STATE = i + 1;
+		}
+		info.SetActive(false);
 	}
 
 	static void BoostShop(GameObject parent, bool gameScreen)

@@ -17,6 +17,7 @@ public static partial class Scenes
 		Host.Scenes.Add(("Login", Login));
 		Host.Scenes.Add(("LeaderBoard", LeaderBoard));
 		Host.Scenes.Add(("FBShare", FBShare));
+		Host.Scenes.Add(("WP_InApp", WP_InApp));
 	}
 
 	static GameObject Obj(string name, GameObject parent = null)
@@ -43,6 +44,7 @@ public static partial class Scenes
 	{
 		var bar = Add<UIProgressBar>("LoadingBar");
 		bar.gameObject.AddComponent<switchGameScreen>().ui = bar;
+		bar.gameObject.AddComponent<SetFPS>().fpsTarget = 60;
 	}
 
 	static void MainScreen()
@@ -84,6 +86,7 @@ public static partial class Scenes
 		// The level grid: 30 buttons, each with its lock; locked levels' buttons start disabled.
 		GameObject ui = Obj("UI Root");
 		var grid = Add<setMissionsData>("LevelGrid", ui);
+		grid.gameObject.AddComponent<levenSceneClick>();
 		grid.buttons = new UIButton[30];
 		for (int i = 0; i < 30; i++)
 		{
@@ -106,6 +109,7 @@ public static partial class Scenes
 		rabbit.gameObject.AddComponent<Rigidbody>().isKinematic = true;
 		rabbit.starLabel = new UILabel[10];
 		GameObject explosion = Host.Prefab("explosion");
+		explosion.AddComponent<DelayDestroy>();
 		for (int i = 0; i < 10; i++)
 		{
 			var node = Add<lockManager>("node" + (i + 1), map);
@@ -136,6 +140,8 @@ public static partial class Scenes
 		control.Next = UButton("Next", ui, "Next");
 		control.TutorialBut = Add<Toggle>("Tutorial", ui);
 		control.TutorialBut.isOn = true;
+		var menu = Add<switchToMain>("MenuControl", ui);
+		UButton("Menu", ui, "Menu").onClick.AddListener(menu.switchToMainMenu);
 	}
 
 	static void LoadScene()
@@ -149,8 +155,22 @@ public static partial class Scenes
 		tips.imgs = new Sprite[6];
 		for (int i = 0; i < 6; i++) tips.imgs[i] = new Sprite { name = "tip" + (i + 1) };
 		tips.txt = Add<Text>("TipCaption", ui);
+		var bars = Obj("Bars", ui).AddComponent<pbar>();
+		bars.pbar1 = Add<UISlider>("Bar1", bars.gameObject);
+		bars.pbar2 = Add<UISlider>("Bar2", bars.gameObject);
 		var random = Add<RandomGentrate>("Hints", ui);
 		random.tips = new GameObject[3];
 		for (int i = 0; i < 3; i++) random.tips[i] = Obj("hint" + (i + 1), random.gameObject);
+	}
+
+	static void WP_InApp()
+	{
+		GameObject ui = Obj("Canvas");
+		var inApp = Add<WP_InAppControl>("InApp", ui);
+		inApp.message = Add<Text>("InAppMessage", ui);
+		inApp.AlertBox = Obj("AlertBox", ui);
+		inApp.AlertBox.SetActive(false);
+		inApp.Home = UButton("Home", ui, "Home");
+		inApp.Play = UButton("Play", ui, "Play");
 	}
 }

@@ -52,7 +52,7 @@ public class Item : MonoBehaviour
 
 	void Update()
 	{
-		transform.Translate(new Vector3(side, 0, -forward) * Time.deltaTime);
+		transform.position = transform.position + new Vector3(side, 0, -forward) * Time.deltaTime;
 		// Turns back at the outer lanes.
 		if (Mathf.Abs(transform.position.x) >= GD.RIGHT - GD.MIDDLE && transform.position.x * side > 0)
 			side = -side;

@@ -50,6 +50,16 @@ namespace UnityEngine
 		public Vector3 eulerAngles;
 		public static Quaternion identity { get { return new Quaternion(); } }
 		public static Quaternion Euler(Vector3 euler) { return new Quaternion { eulerAngles = euler }; }
+
+		// Turns a vector by the angles, about z, then x, then y, as Unity orders them.
+		public static Vector3 operator *(Quaternion q, Vector3 v)
+		{
+			double rad = Math.PI / 180;
+			double z = q.eulerAngles.z * rad, x = q.eulerAngles.x * rad, y = q.eulerAngles.y * rad;
+			double vx = v.x * Math.Cos(z) - v.y * Math.Sin(z), vy = v.x * Math.Sin(z) + v.y * Math.Cos(z), vz = v.z;
+			double wy = vy * Math.Cos(x) - vz * Math.Sin(x), wz = vy * Math.Sin(x) + vz * Math.Cos(x);
+			return new Vector3((float)(vx * Math.Cos(y) + wz * Math.Sin(y)), (float)wy, (float)(-vx * Math.Sin(y) + wz * Math.Cos(y)));
+		}
 	}
 
 	public struct Color

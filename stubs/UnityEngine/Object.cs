@@ -213,7 +213,8 @@ namespace UnityEngine
 
 		public void Rotate(Vector3 eulers) { eulerAngles = eulerAngles + eulers; }
 		public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
-		public void Translate(Vector3 translation) { localPosition = localPosition + translation; }
+		// In the object's own axes, as Unity does by default.
+		public void Translate(Vector3 translation) { localPosition = localPosition + Quaternion.Euler(eulerAngles) * translation; }
 
 		public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
 

@@ -203,15 +203,19 @@ namespace UnityEngine
 	public class GUIStyle { }
 	public class GUILayoutOption { }
 
+	// Immediate-mode GUI: nothing is drawn, but each frame's drawn textures are kept for the host.
 	public static class GUI
 	{
+		internal static readonly List<(Rect position, Texture image, int depth)> drawn = new List<(Rect, Texture, int)>();
 		public static int depth { get; set; }
-		public static void DrawTexture(Rect position, Texture image) { }
+		public static void DrawTexture(Rect position, Texture image) { drawn.Add((position, image, depth)); }
 	}
 
+	// An immediate-mode button is pressed by the host (Host.PressGUI) for the next frame's OnGUI.
 	public static class GUILayout
 	{
-		public static bool Button(string text, params GUILayoutOption[] options) { return false; }
+		internal static string pressed;
+		public static bool Button(string text, params GUILayoutOption[] options) { return text == pressed; }
 	}
 
 	public static class Gizmos

@@ -110,7 +110,7 @@ namespace UnityEngine
 		{
 			if (!g.activeInHierarchy) return;
 			foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList())
-				if (!b.destroyed) Call(b, name, arg, withArg);
+				if (!b.destroyed && Call(b, name, arg, withArg) is IEnumerator e) StartRoutine(b, e, null);
 		}
 
 		// Lifecycle
@@ -182,7 +182,9 @@ namespace UnityEngine
 			RunInvokes();
 			RunRoutines();
 			Each(live, "LateUpdate");
+			GUI.drawn.Clear();
 			Each(live, "OnGUI");
+			GUILayout.pressed = null;
 			RunDestroys();
 		}
 
