@@ -114,9 +114,8 @@ namespace UnityEngine
 
 		public static void Frame()
 		{
-			Input.BeginFrame();
 			Time.Advance();
-			World.Frame(() => { });
+			World.Frame();
 			foreach (AsyncOperation op in loading.ToList())
 			{
 				if (op.Advance()) { loading.Remove(op); pendingLoad = op.index; }

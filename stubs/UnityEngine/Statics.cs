@@ -44,7 +44,6 @@ namespace UnityEngine
 		public static Touch[] touches { get; internal set; } = new Touch[0];
 
 		internal static void Reset() { held = wasHeld = false; keys.Clear(); mousePosition = Vector3.zero; touches = new Touch[0]; }
-		internal static void BeginFrame() { }
 		internal static void EndFrame() { wasHeld = held; keys.Clear(); }
 
 		public static bool GetKeyDown(KeyCode key) { return keys.Contains(key); }

@@ -139,7 +139,10 @@ namespace UnityEngine
 			if (building) return;
 			foreach (GameObject g in root.transform.SelfAndDescendants().ToList())
 			{
-				if (g != root && !g.activeSelf) continue;
+				// Only objects whose own chain up to root is active change with it.
+				bool follows = true;
+				for (Transform t = g.transform; t != root.transform && follows; t = t.parent) follows = t.gameObject.activeSelf;
+				if (!follows) continue;
 				foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList())
 				{
 					if (nowActive) Wake(b);
@@ -161,7 +164,7 @@ namespace UnityEngine
 		static bool Live(Behaviour b) { return !b.destroyed && b.enabledValue && b.gameObject.activeInHierarchy; }
 
 		// One frame of the player loop.
-		internal static void Frame(Action afterFixed)
+		internal static void Frame()
 		{
 			foreach (MonoBehaviour b in toStart.ToList())
 			{
@@ -175,7 +178,6 @@ namespace UnityEngine
 			if (Time.deltaTime > 0)
 			{
 				Each(live, "FixedUpdate");
-				afterFixed();
 				Triggers();
 			}
 			Each(live, "Update");
