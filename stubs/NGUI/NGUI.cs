@@ -92,17 +92,17 @@ public class UIToggle : MonoBehaviour
 {
 	public static UIToggle current;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
-	bool state, started;
+	bool state, begun;
 
 	// As NGUI does, a value set before the toggle's own Start is its starting state, set quietly.
-	void Start() { started = true; }
+	void Start() { begun = true; }
 
 	public bool value
 	{
 		get { return state; }
 		set
 		{
-			if (!started) { state = value; return; }
+			if (!begun) { state = value; return; }
 			if (state == value) return;
 			state = value;
 			current = this;

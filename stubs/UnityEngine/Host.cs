@@ -143,7 +143,7 @@ namespace UnityEngine
 				var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
 				if (forClone && OwnType(t)) flags |= BindingFlags.NonPublic;
 				foreach (FieldInfo f in t.GetFields(flags))
-					if ((f.Attributes & (FieldAttributes.NotSerialized | FieldAttributes.InitOnly)) == 0) yield return f;
+					if (!f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute), false)) yield return f;
 			}
 		}
 
