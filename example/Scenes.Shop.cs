@@ -80,8 +80,9 @@ public static partial class Scenes
 		UButton("ShopAlertClose", alert, "OK").onClick.AddListener(() => alert.SetActive(false));
 		alert.SetActive(false);
 		GameObject boostScreen = Obj("BoostScreen", shop);
-		var opener = Add<UIProgressBar>("Opener", shop).gameObject.AddComponent<OpenScene>();
 		GameObject shopNext = Button("ShopNext", shop, "Next");
+		shopNext.AddComponent<UIProgressBar>();
+		var opener = shopNext.AddComponent<OpenScene>();
 		GameObject shopBack = Button("ShopBack", shop, "Back");
 		var boostNext = UButton("BoostNext", shop, "Next");
 		GameObject boostBack = UButton("BoostBack", shop, "Back").gameObject;
@@ -105,7 +106,7 @@ public static partial class Scenes
 			boostNext.gameObject.SetActive(false);
 			shopNext.SetActive(true);
 		});
-		Add<loadScene>("BoostLoader", shop).BoostNext = boostNext;
+		boostNext.gameObject.AddComponent<loadScene>().BoostNext = boostNext;
 		BoostShop(boostScreen, false);
 		boostScreen.SetActive(false);
 		boostNext.gameObject.SetActive(false);
