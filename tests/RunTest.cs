@@ -275,3 +275,46 @@ public class RunTest : GameTest
 		Assert.Equal(total + 20, PlayerPrefs.GetInt("TotalCoin"));
 	}
 }
+
+public class MissionRulesTest : GameTest
+{
+	static void Run(int level)
+	{
+		PlayerPrefs.SetInt("SetLevel", level);
+		PlayerPrefs.SetString("Tut", "false");
+		Game.Start("MyGamePlay");
+	}
+
+	[Fact]
+	public void LevelTwoCountsCoinsOnlyWithinEachMissionsDistance()
+	{
+		Run(2);
+		GameAttribute.gameAttribute.coin = 150;
+		GameAttribute.gameAttribute.distance = 600;
+		Host.Frame();
+		Assert.False(missions.instance.Mission1Complete);
+		Assert.False(missions.instance.Mission2Complete);
+		GameAttribute.gameAttribute.coin = 200;
+		Host.Frame();
+		Assert.True(missions.instance.Mission2Complete);
+		Assert.False(missions.instance.Mission1Complete);
+	}
+
+	[Fact]
+	public void FoodRestartsTheNoCoinDistanceAndALaneChangeTheSingleTrackOnes()
+	{
+		Run(6);
+		Host.Frames(30);
+		var run = GameAttribute.gameAttribute;
+		Assert.True(run.dummyDistance > 5 && run.trackDistance > 5);
+		var food = new GameObject("food");
+		Controller.instace.HitCoin(food.transform);
+		Assert.Equal(0, run.dummyDistance);
+		Assert.False(food.activeSelf);
+		Host.Frames(70);
+		Assert.Equal(1, missions.instance.valIncrese);
+		Commands.Swipe("left");
+		Assert.True(run.trackDistance < 2);
+		Assert.Equal(0, missions.instance.valIncrese);
+	}
+}
