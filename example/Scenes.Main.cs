@@ -18,25 +18,25 @@ public static partial class Scenes
 		// The two toggles are one group: turning one on turns the other off.
 		menu.easyToggle.onValueChanged.AddListener(on => { if (on) menu.hardToggle.isOn = false; });
 		menu.hardToggle.onValueChanged.AddListener(on => { if (on) menu.easyToggle.isOn = false; });
-		menu.SOCIAL_FB = Button("SOCIAL_FB", ui, "Facebook").GetComponent<UIButton>();
-		menu.SOCIAL_LB = Button("SOCIAL_LB", ui, "Leaderboard").GetComponent<UIButton>();
-		menu.CONNECT_FB = Button("CONNECT_FB", ui, "Connect Facebook").GetComponent<UIButton>();
-		menu.CONNECT_LB = Button("CONNECT_LB", ui, "Connect leaderboard").GetComponent<UIButton>();
+		menu.SOCIAL_FB = NButton("SOCIAL_FB", ui, "Facebook");
+		menu.SOCIAL_LB = NButton("SOCIAL_LB", ui, "Leaderboard");
+		menu.CONNECT_FB = NButton("CONNECT_FB", ui, "Connect Facebook");
+		menu.CONNECT_LB = NButton("CONNECT_LB", ui, "Connect leaderboard");
 		menu.Login = log.Buttons[0].GetComponent<UIButton>();
 		menu.Logout = log.Buttons[1].GetComponent<UIButton>();
 		menu.Level = Obj("LevelPanel", ui);
 
 		GameObject store = Obj("Store", ui);
-		menu.COIN_5000 = Button("COIN_5000", store, "5000 coins").GetComponent<UIButton>();
-		menu.COIN_10000 = Button("COIN_10000", store, "10000 coins").GetComponent<UIButton>();
-		menu.COIN_30000 = Button("COIN_30000", store, "30000 coins").GetComponent<UIButton>();
-		menu.COIN_50000 = Button("COIN_50000", store, "50000 coins").GetComponent<UIButton>();
-		menu.TOKEN_500 = Button("TOKEN_500", store, "500 gems").GetComponent<UIButton>();
-		menu.TOKEN_1000 = Button("TOKEN_1000", store, "1000 gems").GetComponent<UIButton>();
+		menu.COIN_5000 = NButton("COIN_5000", store, "5000 coins");
+		menu.COIN_10000 = NButton("COIN_10000", store, "10000 coins");
+		menu.COIN_30000 = NButton("COIN_30000", store, "30000 coins");
+		menu.COIN_50000 = NButton("COIN_50000", store, "50000 coins");
+		menu.TOKEN_500 = NButton("TOKEN_500", store, "500 gems");
+		menu.TOKEN_1000 = NButton("TOKEN_1000", store, "1000 gems");
 		menu.AlertBox = Obj("AlertBox", ui);
 		menu.message = Add<UILabel>("AlertMessage", menu.AlertBox);
-		menu.ALERTCOIN_5000 = Button("ALERTCOIN_5000", menu.AlertBox, "5000 coins").GetComponent<UIButton>();
-		menu.ALERTCOIN_10000 = Button("ALERTCOIN_10000", menu.AlertBox, "10000 coins").GetComponent<UIButton>();
+		menu.ALERTCOIN_5000 = NButton("ALERTCOIN_5000", menu.AlertBox, "5000 coins");
+		menu.ALERTCOIN_10000 = NButton("ALERTCOIN_10000", menu.AlertBox, "10000 coins");
 		menu.AlertBox.SetActive(false);
 
 		// The exit dialog: the rate or ad-free offer (ExitAlert) or the plain exit (ExitAlert1).
@@ -130,11 +130,7 @@ public static partial class Scenes
 			tile.Url = urls[i];
 		}
 
-		// soundScript comes first, so that its Start sets the toggle before the toggle starts.
-		var soundScript = Add<soundScript>("Sound", ui);
-		var sound = soundScript.gameObject.AddComponent<UIToggle>();
-		soundScript.sound = sound;
-		EventDelegate.Set(sound.onChange, soundScript.sounds);
+		SoundToggle(ui, false);
 		Add<clickUrl>("Website", ui).url = "site://home";
 		Add<click>("Clock", ui);
 		var quit = Add<ButtonManager>("QuitControl", ui);
@@ -150,5 +146,16 @@ public static partial class Scenes
 		strips.bg[1].transform.position = new Vector3(0, -1, 0);
 		var walker = Add<Animation>("MenuAnimal").gameObject.AddComponent<menuAnimation>();
 		walker.anim = new[] { "walk", "idleRight", "idleLeft" };
+	}
+
+	// The sound toggle, its sounds() on the toggle's change.
+	static void SoundToggle(GameObject parent, bool gameScreen)
+	{
+		// soundScript comes first, so that its Start sets the toggle before the toggle starts.
+		var script = Add<soundScript>("Sound", parent);
+		var sound = script.gameObject.AddComponent<UIToggle>();
+		script.GameScreen = gameScreen;
+		script.sound = sound;
+		EventDelegate.Set(sound.onChange, script.sounds);
 	}
 }

@@ -5,7 +5,6 @@ using UnityEngine;
 public static partial class Scenes
 {
 	static UIInput Field(string name, GameObject parent) { return Add<UIInput>(name, parent); }
-	static UIButton NButton(string name, GameObject parent, string caption) { return Button(name, parent, caption).GetComponent<UIButton>(); }
 
 	static GameObject Page(string name, GameObject parent, bool shown)
 	{

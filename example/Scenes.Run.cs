@@ -116,13 +116,6 @@ public static partial class Scenes
 		}
 	}
 
-	static GameObject Panel(string name, GameObject parent)
-	{
-		GameObject panel = Obj(name, parent);
-		panel.SetActive(false);
-		return panel;
-	}
-
 	static Toggle Mission(string name, GameObject parent, out Text text)
 	{
 		Toggle toggle = Add<Toggle>(name, parent);
@@ -160,7 +153,7 @@ public static partial class Scenes
 		gc.mission3game = Mission("Mission3Game", canvas, out gc.mission3gametext);
 		Add<Text>("MissionStatus", canvas).gameObject.AddComponent<missionStatus>().missionStus = canvas.transform.Find("MissionStatus").GetComponent<Text>();
 
-		gc.PauseScreen = Panel("PauseScreen", canvas);
+		gc.PauseScreen = Page("PauseScreen", canvas, false);
 		gc.Resume = UButton("Resume", gc.PauseScreen, "Resume");
 		gc.Restart = UButton("Restart", gc.PauseScreen, "Restart");
 		gc.PauseQuit = UButton("PauseQuit", gc.PauseScreen, "Quit");
@@ -169,12 +162,12 @@ public static partial class Scenes
 		gc.mission3 = Mission("Mission3", gc.PauseScreen, out gc.mission3text);
 		BoostShop(Obj("BoostShop", gc.PauseScreen), true);
 
-		gc.CommonButtons = Panel("CommonButtons", canvas);
+		gc.CommonButtons = Page("CommonButtons", canvas, false);
 		gc.home = UButton("Home", gc.CommonButtons, "Home");
 		gc.level = UButton("Level", gc.CommonButtons, "Level");
 		gc.shop = UButton("Shop", gc.CommonButtons, "Shop");
 
-		gc.GameoverScreen = Panel("GameoverScreen", canvas);
+		gc.GameoverScreen = Page("GameoverScreen", canvas, false);
 		gc.Retry = UButton("Retry", gc.GameoverScreen, "Retry");
 		gc.LeaderBoard = UButton("LeaderBoard", gc.GameoverScreen, "LeaderBoard");
 		gc.GameoverQuit = UButton("GameoverQuit", gc.GameoverScreen, "Quit");
@@ -185,7 +178,7 @@ public static partial class Scenes
 		gc.CurDist = Add<Text>("CurDist", gc.GameoverScreen);
 		gc.Best = Add<Text>("Best", gc.GameoverScreen);
 
-		gc.LevelEndScreen = Panel("LevelEndScreen", canvas);
+		gc.LevelEndScreen = Page("LevelEndScreen", canvas, false);
 		gc.LevelendLeaderBoard = UButton("LevelendLeaderBoard", gc.LevelEndScreen, "LeaderBoard");
 		gc.CurCoins1 = Add<Text>("CurCoins1", gc.LevelEndScreen);
 		gc.Total1 = Add<Text>("Total1", gc.LevelEndScreen);
@@ -205,30 +198,25 @@ public static partial class Scenes
 			result.deActivate[i] = Add<UISprite>(marks[i] + "Off", gc.LevelEndScreen).gameObject;
 		}
 
-		gc.ReviveScreen = Panel("ReviveScreen", canvas);
+		gc.ReviveScreen = Page("ReviveScreen", canvas, false);
 		gc.ReviveProgress = Add<Image>("ReviveProgress", gc.ReviveScreen);
 		gc.Revive = UButton("Revive", gc.ReviveScreen, "Revive (10 gems)");
-		gc.ReviveCloseButton = Button("ReviveClose", gc.ReviveScreen, "Close").GetComponent<UIButton>();
+		gc.ReviveCloseButton = NButton("ReviveClose", gc.ReviveScreen, "Close");
 
-		gc.Alert = Panel("Alert", canvas);
+		gc.Alert = Page("Alert", canvas, false);
 		Add<Text>("AlertText", gc.Alert).text = "Not enough gems";
 		Button alertClose = UButton("AlertClose", gc.Alert, "OK");
 		// The store's gem buttons on the alert: a purchase during the revive offer revives.
 		var menu = canvas.AddComponent<MenuControl>();
 		menu.gameScreen = true;
-		menu.TOKEN_500 = Button("TOKEN_500", gc.Alert, "500 gems").GetComponent<UIButton>();
-		menu.TOKEN_1000 = Button("TOKEN_1000", gc.Alert, "1000 gems").GetComponent<UIButton>();
+		menu.TOKEN_500 = NButton("TOKEN_500", gc.Alert, "500 gems");
+		menu.TOKEN_1000 = NButton("TOKEN_1000", gc.Alert, "1000 gems");
 
 		gc.Exit = Add<Canvas>("Exit", canvas);
 		gc.Exit.gameObject.SetActive(false);
 		gc.Yes = UButton("Yes", gc.Exit.gameObject, "Yes");
 		menu.Exit = gc.Exit;
-		// soundScript comes first, so that its Start sets the toggle before the toggle starts.
-		var soundScript = Add<soundScript>("Sound", canvas);
-		var sound = soundScript.gameObject.AddComponent<UIToggle>();
-		soundScript.GameScreen = true;
-		soundScript.sound = sound;
-		EventDelegate.Set(sound.onChange, soundScript.sounds);
+		SoundToggle(canvas, true);
 
 		// What the scene's Inspector wires beside GameControl's own listeners.
 		gc.Pause.onClick.AddListener(() => { gc.PauseScreen.SetActive(true); gc.CommonButtons.SetActive(true); });

@@ -132,7 +132,7 @@ public static partial class Scenes
 		var boosts = parent.AddComponent<boostManager>();
 		boosts.gameScreen = gameScreen;
 		boosts.grpButton = new UIButton[Boosts.Length];
-		for (int i = 0; i < Boosts.Length; i++) boosts.grpButton[i] = Button(Boosts[i], parent, "Buy").GetComponent<UIButton>();
+		for (int i = 0; i < Boosts.Length; i++) boosts.grpButton[i] = NButton(Boosts[i], parent, "Buy");
 		boosts.label = new UILabel[BoostCounts.Length];
 		for (int i = 0; i < BoostCounts.Length; i++) boosts.label[i] = Add<UILabel>(BoostCounts[i], parent);
 		boosts.alert = Obj("BoostAlert", parent);

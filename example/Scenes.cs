@@ -67,11 +67,7 @@ public static partial class Scenes
 		EventDelegate.Set(slider.onChange, volume.OnVolumeChange);
 	}
 
-	static T Hidden<T>(T c) where T : Component
-	{
-		c.gameObject.SetActive(false);
-		return c;
-	}
+	static UIButton NButton(string name, GameObject parent, string caption) { return Button(name, parent, caption).GetComponent<UIButton>(); }
 
 	// A uGUI button with its caption.
 	static Button UButton(string name, GameObject parent, string caption)
