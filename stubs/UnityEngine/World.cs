@@ -327,13 +327,13 @@ namespace UnityEngine
 				if (a.destroyed || b.destroyed) continue;
 				if (a.isTrigger || b.isTrigger)
 				{
-					SendAll(a.gameObject, "OnTriggerEnter", b);
-					SendAll(b.gameObject, "OnTriggerEnter", a);
+					Send(a.gameObject, "OnTriggerEnter", b, true);
+					Send(b.gameObject, "OnTriggerEnter", a, true);
 				}
 				else
 				{
-					SendAll(a.gameObject, "OnCollisionEnter", new Collision(b.gameObject));
-					SendAll(b.gameObject, "OnCollisionEnter", new Collision(a.gameObject));
+					Send(a.gameObject, "OnCollisionEnter", new Collision(b.gameObject), true);
+					Send(b.gameObject, "OnCollisionEnter", new Collision(a.gameObject), true);
 				}
 			}
 		}
@@ -344,12 +344,6 @@ namespace UnityEngine
 			for (Transform t = a; t != null; t = t.parent) if (t == b) return true;
 			for (Transform t = b; t != null; t = t.parent) if (t == a) return true;
 			return false;
-		}
-
-		static void SendAll(GameObject g, string name, object arg)
-		{
-			foreach (MonoBehaviour b in g.components.OfType<MonoBehaviour>().ToList())
-				if (!b.destroyed && !g.destroyed) Call(b, name, arg, true);
 		}
 
 		// Instantiate: clones the object tree; references inside the tree point at the clones.
