@@ -16,11 +16,9 @@ public static partial class Scenes
 	// A button that closes pages and opens others, as the scene's Inspector wires it.
 	static void Goes(string name, GameObject parent, GameObject[] from, params GameObject[] to)
 	{
-		NButton(name, parent, name).onClick.Add(new EventDelegate(() =>
-		{
-			foreach (GameObject page in from) page.SetActive(false);
-			foreach (GameObject page in to) page.SetActive(true);
-		}));
+		var pages = Button(name, parent, name).AddComponent<restInfoManager>();
+		pages.invisiblegameObject = from;
+		pages.openGameObject = to;
 	}
 
 	static void Login() { Online(false); }

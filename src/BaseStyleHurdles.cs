@@ -17,7 +17,6 @@ public class BaseStyleHurdles
 		public Vector3 offset, angle;
 	}
 
-	public int styleName;
 	/// <summary>
 	/// The second value of setStyleName, -1 when it was not given.
 	/// </summary>
@@ -26,12 +25,10 @@ public class BaseStyleHurdles
 
 	public void setStyleName(int name)
 	{
-		styleName = name;
 	}
 
 	public void setStyleName(int name, int hurdle)
 	{
-		styleName = name;
 		this.hurdle = hurdle;
 	}
 

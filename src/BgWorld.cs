@@ -36,7 +36,9 @@ public class BgWorld : MonoBehaviour
 	void Update()
 	{
 		if (player == null)
+		{
 			return;
+		}
 		float z = player.transform.position.z;
 		while (laid * StripLength < z + 2 * StripLength)
 		{

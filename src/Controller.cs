@@ -38,7 +38,9 @@ public class Controller : MonoBehaviour
 		GameAttribute run = GameAttribute.gameAttribute;
 		bool playing = run.isPlaying && !run.paused;
 		if (playing)
+		{
 			Swipe(run);
+		}
 		Vector3 pos = transform.position;
 		pos.x = Lane() - GD.MIDDLE;
 		if (playing)
@@ -47,7 +49,9 @@ public class Controller : MonoBehaviour
 			nutro -= Time.deltaTime;
 			slow -= Time.deltaTime;
 			if (slow <= 0)
+			{
 				run.speed = Mathf.Lerp(run.starterSpeed, 2 * run.starterSpeed, run.distance / 3000);
+			}
 			float step = run.speed * (nutro > 0 ? 2 : 1) * Time.deltaTime;
 			pos.z += step;
 			run.distance += step;
@@ -56,11 +60,17 @@ public class Controller : MonoBehaviour
 			// The first three animals are the rhino, the deer and the rabbit.
 			int animal = gameDb.getAnimals();
 			if (animal == 0)
+			{
 				run.rhinoDistance += step;
+			}
 			else if (animal == 1)
+			{
 				run.deerDistance += step;
+			}
 			else if (animal == 2)
+			{
 				run.rabbitDistance += step;
+			}
 		}
 		transform.position = pos;
 	}
@@ -88,26 +98,34 @@ public class Controller : MonoBehaviour
 			}
 		}
 		if (Input.GetMouseButtonUp(0))
+		{
 			pressing = false;
+		}
 	}
 
 	public void HitCoin(Transform t)
 	{
 		GameAttribute run = GameAttribute.gameAttribute;
 		if (!run.isPlaying || !t.gameObject.activeSelf)
+		{
 			return;
+		}
 		t.gameObject.SetActive(false);
 		run.coin++;
 		run.dummyDistance = 0;
 		if (soundEnable == "true")
+		{
 			SoundManager.instance.PlayingSound("coin");
+		}
 	}
 
 	public void HitObstacle()
 	{
 		GameAttribute run = GameAttribute.gameAttribute;
 		if (!run.isPlaying)
+		{
 			return;
+		}
 		if (shield > 0 || nutro > 0)
 		{
 			smashed = true;
@@ -123,9 +141,13 @@ public class Controller : MonoBehaviour
 	public void RhinoOnly(Collider col)
 	{
 		if (gameDb.getAnimals() == 0)
+		{
 			smashed = true;
+		}
 		else
+		{
 			HitObstacle();
+		}
 	}
 
 	/// <summary>
@@ -158,11 +180,17 @@ public class Controller : MonoBehaviour
 	public void AcheivementCount(Collider col)
 	{
 		if (!smashed)
+		{
 			return;
+		}
 		if (col.tag == "Item")
+		{
 			gameDb.setFallingTreeCound(gameDb.getFallingTreeCound() + 1);
+		}
 		else
+		{
 			gameDb.setBarriesCound(gameDb.getBarriesCound() + 1);
+		}
 	}
 
 	/// <summary>
@@ -172,7 +200,9 @@ public class Controller : MonoBehaviour
 	public void missionCount(Collider col)
 	{
 		if (!smashed)
+		{
 			return;
+		}
 		smashed = false;
 		GameAttribute.gameAttribute.smashCount++;
 		GameObject effect = explosion;
@@ -182,7 +212,9 @@ public class Controller : MonoBehaviour
 			effect = treeExplosion;
 		}
 		if (effect != null)
+		{
 			Instantiate(effect, col.transform.position, Quaternion.identity);
+		}
 		col.gameObject.SetActive(false);
 	}
 }

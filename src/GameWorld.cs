@@ -31,12 +31,16 @@ public class GameWorld : MonoBehaviour
 		{
 			int index = Choose(point.type);
 			if (index < 0)
+			{
 				continue;
+			}
 			print("hurdles: style " + index);
 			foreach (BaseStyleHurdles.Piece c in styles.StyleObj[index].chars)
 			{
 				if (c.id == 0 || c.id >= items.Length || items[c.id] == null)
+				{
 					continue;
+				}
 				// On a fork, left-branch entries go from the second point.
 				Vector3 at = (c.type == GD.LT ? point.pos1 : point.pos0) + c.offset + new Vector3(c.lane - GD.MIDDLE, 0, c.row * RowLength);
 				GameObject item = (GameObject)Instantiate(items[c.id], parent.position + at, Quaternion.Euler(c.angle));
@@ -48,9 +52,13 @@ public class GameWorld : MonoBehaviour
 	int Choose(int pointType)
 	{
 		if (pointType == GD.EMPTY)
+		{
 			return -1;
+		}
 		if (GameData.LoadTutorial().Equals("true"))
+		{
 			return tutorialStyles++ % 2 == 0 ? GameStyles.TUTORIAL2 : GameStyles.TUTORIAL1;
+		}
 		// A straight stretch, or the straight part of a turn, takes the forest-one hurdles.
 		int wanted = pointType == GD.LT || pointType == GD.RT ? GD.ST : pointType;
 		bool easy = gameDb.GetMode().Equals("easy");
@@ -59,7 +67,9 @@ public class GameWorld : MonoBehaviour
 		{
 			bool easyStyle = i >= GameStyles.HURDLE_FOREST_EASY_1_0 && i <= GameStyles.HURDLE_FOREST_EASY_1_34;
 			if (styles.StyleObj[i].chars.Count > 0 && TypeOf(i) == wanted && (wanted != GD.ST && wanted != GD.LR || easyStyle == easy))
+			{
 				fit.Add(i);
+			}
 		}
 		return fit.Count == 0 ? -1 : fit[Random.Range(0, fit.Count)];
 	}
@@ -71,17 +81,29 @@ public class GameWorld : MonoBehaviour
 	int TypeOf(int index)
 	{
 		if (styles.StyleObj[index].hurdle >= 0)
+		{
 			return styles.StyleObj[index].hurdle;
+		}
 		if (index < GameStyles.F2_ST_0 || (index >= GameStyles.HURDLE_FOREST_EASY_1_0 && index <= GameStyles.HURDLE_FOREST_EASY_1_34))
+		{
 			return GD.ST;
+		}
 		if (index <= GameStyles.F2_ST_4)
+		{
 			return GD.F2_ST;
+		}
 		if (index <= GameStyles.F2_RT_4)
+		{
 			return GD.F2_RT;
+		}
 		if (index <= GameStyles.F2_ST_LT_1)
+		{
 			return GD.F2_LT;
+		}
 		if (index == GameStyles.F2_ST_RT_0)
+		{
 			return GD.F2_ST_RT;
+		}
 		return -1;
 	}
 

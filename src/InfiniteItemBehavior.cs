@@ -21,14 +21,11 @@ public class InfiniteItemBehavior : MonoBehaviour
 	/// </summary>
 	public bool verifyVisibility()
 	{
-		return InView(panel, transform);
-	}
-
-	public static bool InView(UIPanel panel, Transform row)
-	{
 		if (panel == null || panel.baseClipRegion.w <= 0)
+		{
 			return true;
-		float y = row.position.y - panel.transform.position.y;
+		}
+		float y = transform.position.y - panel.transform.position.y;
 		return Mathf.Abs(y - panel.baseClipRegion.y) <= panel.baseClipRegion.w / 2;
 	}
 
@@ -36,7 +33,9 @@ public class InfiniteItemBehavior : MonoBehaviour
 	{
 		bool now = verifyVisibility();
 		if (visible && !now && listPopulator != null)
+		{
 			StartCoroutine(listPopulator.ItemIsInvisible(itemNumber));
+		}
 		visible = now;
 	}
 

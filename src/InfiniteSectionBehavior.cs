@@ -7,10 +7,12 @@ public class InfiniteSectionBehavior : MonoBehaviour
 {
 	public int itemDataIndex;
 	public UILabel label1;
-	public UIPanel panel;
 
+	/// <summary>
+	/// Section rows count as visible.
+	/// </summary>
 	public bool verifyVisibility()
 	{
-		return InfiniteItemBehavior.InView(panel, transform);
+		return true;
 	}
 }

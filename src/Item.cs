@@ -21,9 +21,13 @@ public class Item : MonoBehaviour
 	public void ItemGet(Collider col)
 	{
 		if (typeItem == TypeItem.Coin)
+		{
 			Controller.instace.HitCoin(transform);
+		}
 		else
+		{
 			Controller.instace.HitObstacle();
+		}
 	}
 
 	/// <summary>
@@ -32,7 +36,9 @@ public class Item : MonoBehaviour
 	public void UseMovingItem()
 	{
 		if (forward == 0 && side == 0)
+		{
 			forward = slowSpeed;
+		}
 	}
 
 	public void MovItemSlow()
@@ -55,6 +61,8 @@ public class Item : MonoBehaviour
 		transform.position = transform.position + new Vector3(side, 0, -forward) * Time.deltaTime;
 		// Turns back at the outer lanes.
 		if (Mathf.Abs(transform.position.x) >= GD.RIGHT - GD.MIDDLE && transform.position.x * side > 0)
+		{
 			side = -side;
+		}
 	}
 }

@@ -8,7 +8,6 @@ public class SoundManager : MonoBehaviour
 {
 	public static SoundManager instance;
 	public string soundEnable;
-	public string lastSound;
 
 	void Awake()
 	{
@@ -19,8 +18,9 @@ public class SoundManager : MonoBehaviour
 	public void PlayingSound(string name)
 	{
 		if (soundEnable != "true")
+		{
 			return;
-		lastSound = name;
+		}
 		print("sound " + name);
 	}
 }

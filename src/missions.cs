@@ -248,8 +248,12 @@ public class missions : MonoBehaviour
 	{
 		level = BgWorld.instance.currlevel;
 		for (int l = 1; l <= 30; l++)
+		{
 			for (int m = 0; m < 3; m++)
+			{
 				done[l - 1, m] = PlayerPrefs.GetString("level" + l + keys[m]) == "true";
+			}
+		}
 	}
 
 	bool Done(int m)
@@ -261,7 +265,9 @@ public class missions : MonoBehaviour
 	{
 		GameAttribute run = GameAttribute.gameAttribute;
 		if (level < 1 || level > 30 || !run.isPlaying || run.paused)
+		{
 			return;
+		}
 		if (run.CurStand != stand)
 		{
 			stand = run.CurStand;
@@ -281,7 +287,9 @@ public class missions : MonoBehaviour
 		{
 			levelEndActivate = true;
 			if (level < 30)
+			{
 				PlayerPrefs.SetString("Level" + (level + 1), "true");
+			}
 		}
 	}
 
@@ -325,7 +333,9 @@ public class missions : MonoBehaviour
 	{
 		int stars = 0;
 		for (int l = 1; l <= 30; l++)
+		{
 			stars += PlayerPrefs.GetInt("Level" + l + "StarCound");
+		}
 		return stars;
 	}
 }

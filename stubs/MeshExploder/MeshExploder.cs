@@ -4,7 +4,6 @@ using UnityEngine;
 
 public class MeshExploder : MonoBehaviour
 {
-	public bool exploded;
-	public void Explode() { exploded = true; }
+	public void Explode() { }
 	public void nullObjs() { }
 }

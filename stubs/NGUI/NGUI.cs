@@ -53,21 +53,17 @@ public class UIPanel : MonoBehaviour
 
 public class UIButton : MonoBehaviour
 {
-	public static UIButton current;
 	public List<EventDelegate> onClick = new List<EventDelegate>();
 
 	void OnClick()
 	{
 		if (!enabled) return;
-		current = this;
 		EventDelegate.Execute(onClick);
-		current = null;
 	}
 }
 
 public class UIProgressBar : MonoBehaviour
 {
-	public static UIProgressBar current;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 	float amount;
 
@@ -79,9 +75,7 @@ public class UIProgressBar : MonoBehaviour
 			float v = Mathf.Lerp(0f, 1f, value);
 			if (v == amount) return;
 			amount = v;
-			current = this;
 			EventDelegate.Execute(onChange);
-			current = null;
 		}
 	}
 }
@@ -90,7 +84,6 @@ public class UISlider : UIProgressBar { }
 
 public class UIToggle : MonoBehaviour
 {
-	public static UIToggle current;
 	public List<EventDelegate> onChange = new List<EventDelegate>();
 	bool state, begun;
 
@@ -105,9 +98,7 @@ public class UIToggle : MonoBehaviour
 			if (!begun) { state = value; return; }
 			if (state == value) return;
 			state = value;
-			current = this;
 			EventDelegate.Execute(onChange);
-			current = null;
 		}
 	}
 
@@ -137,9 +128,8 @@ public class UIInput : MonoBehaviour
 public class UIScrollView : MonoBehaviour
 {
 	public Vector3 currentMomentum;
-	public Vector2 dragAmount;
 	public UIPanel panel { get { return GetComponent<UIPanel>(); } }
-	public void SetDragAmount(float x, float y, bool updateScrollbars) { dragAmount = new Vector2(x, y); }
+	public void SetDragAmount(float x, float y, bool updateScrollbars) { }
 }
 
 public class UITable : MonoBehaviour

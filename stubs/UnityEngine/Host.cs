@@ -65,7 +65,6 @@ namespace UnityEngine
 		// Input for the frames that follow.
 		public static void Mouse(Vector3 position, bool held) { Input.mousePosition = position; Input.held = held; }
 		public static void Key(KeyCode key) { Input.keys.Add(key); }
-		public static void Touches(params Touch[] touches) { Input.touches = touches; }
 		public static void PressGUI(string text) { GUILayout.pressed = text; }
 		// The textures the last frame's OnGUI drew, with where and at which depth.
 		public static IReadOnlyList<(Rect position, Texture image, int depth)> Drawn { get { return GUI.drawn; } }

@@ -12,18 +12,15 @@ namespace UnityEngine
 	public static class Time
 	{
 		public const float FrameLength = 1f / 60f;
-		public static float timeScale = 1f;
 		public static float time { get; private set; }
 		public static float deltaTime { get; private set; }
 		public static float smoothDeltaTime { get { return deltaTime; } }
-		public static int frameCount { get; private set; }
 
-		internal static void Reset() { timeScale = 1f; time = 0; deltaTime = 0; frameCount = 0; }
+		internal static void Reset() { time = 0; deltaTime = 0; }
 		internal static void Advance()
 		{
-			deltaTime = FrameLength * timeScale;
+			deltaTime = FrameLength;
 			time += deltaTime;
-			frameCount++;
 		}
 	}
 
@@ -139,8 +136,6 @@ namespace UnityEngine
 				Escape(Convert.ToString(p.Value, CultureInfo.InvariantCulture))));
 		}
 
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static void DeleteAll() { values.Clear(); }
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue) { return values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
 		public static float GetFloat(string key) { return values.TryGetValue(key, out object v) && v is float f ? f : 0f; }
