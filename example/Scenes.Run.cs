@@ -19,7 +19,6 @@ public static partial class Scenes
 	{
 		var player = Obj("Player");
 		player.tag = "Player";
-		player.transform.position = new Vector3(0, 0, -10);
 		player.AddComponent<BoxCollider>();
 		player.AddComponent<Rigidbody>().isKinematic = true;
 		var controller = player.AddComponent<Controller>();
@@ -37,9 +36,12 @@ public static partial class Scenes
 		praise.Nice = Host.Prefab("Nice");
 		praise.Super = Host.Prefab("Super");
 		praise.Great_escape = Host.Prefab("Great_escape");
-		// Each praise shows for a moment.
+		// Each praise shows its word for a moment.
 		foreach (GameObject shown in new[] { praise.Good_Job, praise.Wow, praise.Nice, praise.Super, praise.Great_escape })
+		{
+			shown.AddComponent<UILabel>().text = shown.name;
 			shown.AddComponent<DestroyAfterTime>().waitTime = 1.5f;
+		}
 		var magnet = Add<Magnet>("Magnet", player);
 		magnet.gameObject.AddComponent<BoxCollider>().isTrigger = true;
 		// The detector reaches ahead of the player, so items start moving before they are met.
@@ -48,6 +50,7 @@ public static partial class Scenes
 		reach.isTrigger = true;
 		reach.center = new Vector3(0, 0, 10);
 		reach.size = new Vector3(5, 1, 20);
+		player.transform.position = new Vector3(0, 0, -10);
 
 		Add<GameAttribute>("GameAttribute");
 		Add<missions>("Missions");

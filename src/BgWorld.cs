@@ -71,6 +71,21 @@ public class BgWorld : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Removes the laid strips, so that they are laid again from the start of the level's order.
+	/// </summary>
+	public void Restart()
+	{
+		foreach (GameObject strip in strips)
+		{
+			Destroy(strip);
+		}
+		strips.Clear();
+		laid = 0;
+		styleIds.StripCnt = 0;
+		GameWorld.instance.tutorialStyles = 0;
+	}
+
+	/// <summary>
 	/// Drops the world's strips and stops laying them before the scene changes.
 	/// </summary>
 	public void NullObjects()

@@ -19,12 +19,23 @@ public class Controller : MonoBehaviour
 	public bool bridgeFallingBloodAnim;
 	float shield, nutro, slow;
 	bool smashed, pressing;
-	Vector3 pressAt;
+	Vector3 pressAt, start;
 
 	void Awake()
 	{
 		instace = this;
 		soundEnable = GameData.LoadSound();
+		start = transform.position;
+	}
+
+	/// <summary>
+	/// Back at the start of the track, in the middle lane, with no power-up running.
+	/// </summary>
+	public void Restart()
+	{
+		transform.position = start;
+		shield = nutro = slow = 0;
+		smashed = pressing = false;
 	}
 
 	int Lane()

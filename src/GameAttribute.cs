@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// The state of the run being played: coins, distances, speed, lane and the counters that the
 /// missions and achievements read. Pause stops and frees the run, Reset starts it again from
-/// nothing, and Relife continues it after a death.
+/// nothing (the player and the track too), and Relife continues it after a death.
 /// </summary>
 public class GameAttribute : MonoBehaviour
 {
@@ -29,7 +29,8 @@ public class GameAttribute : MonoBehaviour
 	void Awake()
 	{
 		gameAttribute = this;
-		Reset();
+		speed = starterSpeed;
+		isPlaying = true;
 	}
 
 	public void Pause(bool isPause)
@@ -46,6 +47,8 @@ public class GameAttribute : MonoBehaviour
 		speed = starterSpeed;
 		isPlaying = true;
 		paused = false;
+		Controller.instace.Restart();
+		BgWorld.instance.Restart();
 	}
 
 	public void Relife()

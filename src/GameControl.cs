@@ -724,12 +724,16 @@ public class GameControl : MonoBehaviour
 			destroyVideoAd(); 
 		}
 
-        // The video load flag is cleared but the ad is not shown here. showVideoAd has to be
-        // called for that.
+        // As with the interstitial, a loaded video ad is shown only when a free-coin press is
+        // pending.
         if (AdmobPluginVideo.instance.Adloaded)
         {
             AdmobPluginVideo.instance.Adloaded = false;
-            
+            if(FreeCoinsFlag)
+            {
+                FreeCoinsFlag=false;
+                showVideoAd();
+            }
         }
 		
 		// The back key toggles the pause screen. Unpausing this way skips ResumeFunc, so the
@@ -969,8 +973,9 @@ public class GameControl : MonoBehaviour
 	public void EnableGameOver()
 	{
 		// Closing the revive offer comes here while the countdown still runs; stopped, it cannot
-		// bank the run a second time when the bar fills.
+		// bank the run a second time when the bar fills, and its panel is hidden here instead.
 		StopCoroutine("ReviveFunc");
+		ReviveScreen.SetActive(false);
 		print("gameover enable...");
 		// Ad-free is stored as a string, and only the exact value "true" suppresses ads.
 		if(!gameDb.getAdFree().Equals("true"))

@@ -16,7 +16,10 @@ public class GameWorld : MonoBehaviour
 	/// </summary>
 	public GameObject[] items;
 	GameStyles styles;
-	int tutorialStyles;
+	/// <summary>
+	/// The tutorial styles put so far; they take turns from the start of a run.
+	/// </summary>
+	public int tutorialStyles;
 
 	void Awake()
 	{

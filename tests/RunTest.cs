@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -45,11 +46,13 @@ public class RunTest : GameTest
 	}
 
 	[Fact]
-	public void FoodAddsToTheScore()
+	public void FoodAddsToTheScoreWhenThePlayerReachesIt()
 	{
 		StartRun();
 		Assert.Equal(0, Number("Score"));
 		Until(() => Run.coin > 0, 200);
+		GameObject food = Host.Objects.First(o => o.tag == "RhinoFood" && !o.activeSelf);
+		Assert.InRange(food.transform.position.z - Host.Find("Player").transform.position.z, -1, 1);
 		Host.Frame();
 		Assert.Equal(Run.coin, Number("Score"));
 		Assert.False(Shown("ReviveScreen"));
@@ -86,6 +89,7 @@ public class RunTest : GameTest
 		Commands.Click("AlertClose");
 		Commands.Click("ReviveClose");
 		Assert.True(Shown("GameoverScreen"));
+		Assert.False(Shown("ReviveScreen"));
 		Host.Frames(150);
 		Assert.Equal(100 + coins, PlayerPrefs.GetInt("TotalCoin"));
 		Assert.Equal(coins, PlayerPrefs.GetInt("Level1Coin"));
@@ -182,10 +186,15 @@ public class RunTest : GameTest
 		Assert.True(Run.distance > 0);
 		Until(() => Shown("ReviveScreen"));
 		Commands.Click("ReviveClose");
+		GameObject first = Host.Find("strip0 style0");
 		Commands.Click("Retry");
 		Assert.False(Shown("GameoverScreen"));
 		Assert.True(Run.isPlaying);
 		Assert.Equal(0, Run.coin);
+		Assert.True(Run.distance < 1);
+		Assert.InRange(Host.Find("Player").transform.position.z, -10, -9);
+		Assert.NotSame(first, Host.Find("strip0 style0"));
+		Assert.True(Shown("strip0 style0"));
 	}
 
 	[Fact]
@@ -256,11 +265,14 @@ public class RunTest : GameTest
 		Host.Frame();
 		Assert.Equal(1, gameDb.getAcheive1());
 		Assert.Equal(0, gameDb.getAcheive8());
-		Until(() => Host.Find("Good_Job(Clone)") || Host.Find("Wow(Clone)") || Host.Find("Nice(Clone)") || Host.Find("Super(Clone)") || Host.Find("Great_escape(Clone)"), 600);
+		string[] praises = { "Good_Job", "Wow", "Nice", "Super", "Great_escape" };
+		Until(() => praises.Any(p => Shown(p + "(Clone)")), 600);
+		string shown = praises.First(p => Shown(p + "(Clone)"));
+		Assert.Equal(shown, Label(shown + "(Clone)"));
 	}
 
 	[Fact]
-	public void Free20CoinsPaysAfterTheAdAndFree50CoinsLoadsOnly()
+	public void FreeCoinsPayAfterTheirAdsAndNoLaterAdPaysUnasked()
 	{
 		PlayerPrefs.SetInt("TotalCoin", 5);
 		StartRun();
@@ -272,7 +284,11 @@ public class RunTest : GameTest
 		Assert.Equal(total + 20, PlayerPrefs.GetInt("TotalCoin"));
 		Commands.Click("Free50Coins");
 		Host.Frames(3);
-		Assert.Equal(total + 20, PlayerPrefs.GetInt("TotalCoin"));
+		Assert.Equal(total + 70, PlayerPrefs.GetInt("TotalCoin"));
+		// A restart loads an interstitial that nobody asked to see.
+		Commands.Click("Retry");
+		Host.Frames(3);
+		Assert.Equal(total + 70, PlayerPrefs.GetInt("TotalCoin"));
 	}
 }
 
