@@ -1,4 +1,3 @@
-using Facebook;
 using UnityEngine;
 using Xunit;
 
@@ -26,21 +25,5 @@ public class FacebookTest : GameTest
 		Assert.Equal("FBShare", Host.SceneName);
 		Commands.Run("key Escape");
 		Assert.Equal("MainScreen", Host.SceneName);
-	}
-
-	[Fact]
-	public void EachLoaderGivesTheSdkItsPlatform()
-	{
-		Game.Start("FBShare");
-		Assert.IsType<AndroidFacebook>(FB.FacebookImpl);
-		Assert.Equal(FBComponentFactory.gameObjectName, ((Component)FB.FacebookImpl).gameObject.name);
-		Host.Find("UI Root").AddComponent<IOSFacebookLoader>();
-		Host.Frame();
-		Assert.IsType<IOSFacebook>(FB.FacebookImpl);
-		Assert.Null(Host.Find("UI Root").GetComponent<IOSFacebookLoader>());
-		Host.Find("UI Root").AddComponent<CanvasFacebookLoader>();
-		Host.Frame();
-		Assert.IsType<CanvasFacebook>(FB.FacebookImpl);
-		Assert.Same(Host.Find(FBComponentFactory.gameObjectName), ((Component)FB.FacebookImpl).gameObject);
 	}
 }

@@ -1,3 +1,4 @@
+using Facebook;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -125,12 +126,14 @@ public class OnlineTest : GameTest
 	[Fact]
 	public void TheFacebookButtonSavesTheScoreUnderTheFacebookName()
 	{
-		FB.LocalUserName = "Carol Fb";
+		AndroidFacebook.LocalUserName = "Carol Fb";
 		PlayerPrefs.SetInt("Level3StarCound", 4);
 		Game.Start("LeaderBoard");
 		Commands.Click("FacebookLB");
 		Host.Frames(10);
 		Assert.True(FB.IsLoggedIn);
+		// FB.Init started the Android loader; its implementation signed the user in.
+		Assert.IsType<AndroidFacebook>(FB.FacebookImpl);
 		Assert.Equal(new[] { "Carol Fb" }, Rows("UserName"));
 		Assert.Equal(new[] { "4" }, Rows("Score"));
 	}

@@ -1,10 +1,13 @@
-// Stand-in for the Facebook SDK: no Facebook here. Init calls back at once; Login signs in a
-// local user, whose name the host sets (FB.LocalUserName), with a new access token; and the
-// Graph "me" address, fetched through the engine stand-in's WWW with that token, answers the
-// user's name.
-using System.Text.Json;
+// Stand-in for the Facebook SDK's FB class: no Facebook here. As the SDK does, the first Init
+// starts the loader for the platform the game runs on (Android here), found by name; the loader
+// gives the implementation (FacebookImpl), which answers that Init and every later call. The
+// platform loaders' bases: a compiled loader gives its component, a remote loader names its class
+// (no download here: the class must be among the loaded ones).
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
+using Facebook;
 
 public delegate void InitDelegate();
 public delegate void HideUnityDelegate(bool isUnityShown);
@@ -17,33 +20,80 @@ public class FBResult
 	public FBResult(string text, string error = null) { Text = text; Error = error; }
 }
 
-public sealed partial class FB
+public sealed class FB
 {
-	public static string LocalUserName = "Player";
-	static int tokens;
-
-	public static bool IsLoggedIn { get; private set; }
-	public static string AccessToken { get; private set; } = "";
+	static InitDelegate pendingInit;
 
 	static FB()
 	{
-		Host.Resetting += () => { IsLoggedIn = false; AccessToken = ""; FacebookImpl = null; };
-		Host.UrlHandlers.Add(url =>
+		Host.Resetting += () => { FacebookImpl = null; pendingInit = null; };
+	}
+
+	public static IFacebook FacebookImpl { get; private set; }
+	public static bool IsLoggedIn { get { return FacebookImpl != null && FacebookImpl.IsLoggedIn; } }
+	public static string AccessToken { get { return FacebookImpl == null ? "" : FacebookImpl.AccessToken; } }
+
+	public static void Init(InitDelegate onInitComplete, HideUnityDelegate onHideUnity = null)
+	{
+		// An implementation whose object went with its scene counts as none.
+		if (FacebookImpl as UnityEngine.Object)
 		{
-			if (!IsLoggedIn || url != "https://graph.facebook.com/me?access_token=" + AccessToken) return null;
-			return JsonSerializer.Serialize(new Dictionary<string, string> { { "id", "" + tokens }, { "name", LocalUserName } });
-		});
+			FacebookImpl.Init(onInitComplete);
+			return;
+		}
+		pendingInit = onInitComplete;
+		FBComponentFactory.GetComponent(Named("AndroidFacebookLoader", typeof(CompiledFacebookLoader)));
 	}
 
-	public static void Init(InitDelegate onInitComplete, HideUnityDelegate onHideUnity = null, string authResponse = null)
+	public static void Login(string scope, FacebookDelegate callback)
 	{
-		onInitComplete();
+		FacebookImpl.Login(scope, callback);
 	}
 
-	public static void Login(string scope = "", FacebookDelegate callback = null)
+	public static void Feed(string link = "", string linkName = "", string linkCaption = "", string linkDescription = "",
+		string picture = "", string actionName = "", string actionLink = "", FacebookDelegate callback = null)
 	{
-		IsLoggedIn = true;
-		AccessToken = "token" + (++tokens);
-		callback?.Invoke(new FBResult(JsonSerializer.Serialize(new Dictionary<string, string> { { "access_token", AccessToken } })));
+		FacebookImpl.Feed(callback);
+	}
+
+	public static void AppRequest(string message, string title = "", FacebookDelegate callback = null)
+	{
+		FacebookImpl.AppRequest(callback);
+	}
+
+	static Type Named(string name, Type kind)
+	{
+		return AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+			.FirstOrDefault(t => t.Name == name && kind.IsAssignableFrom(t)) ?? throw new InvalidOperationException("Facebook: no class " + name);
+	}
+
+	static void Loaded(IFacebook impl)
+	{
+		FacebookImpl = impl;
+		InitDelegate init = pendingInit;
+		pendingInit = null;
+		if (init != null) impl.Init(init);
+	}
+
+	public abstract class CompiledFacebookLoader : MonoBehaviour
+	{
+		protected abstract IFacebook fb { get; }
+
+		void Start()
+		{
+			Loaded(fb);
+			Destroy(this);
+		}
+	}
+
+	public abstract class RemoteFacebookLoader : MonoBehaviour
+	{
+		protected abstract string className { get; }
+
+		void Start()
+		{
+			Loaded((IFacebook)FBComponentFactory.GetComponent(Named(className, typeof(IFacebook))));
+			Destroy(this);
+		}
 	}
 }

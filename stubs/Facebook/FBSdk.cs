@@ -1,95 +1,93 @@
-// Stand-in for the rest of the Facebook SDK: Feed and AppRequest answer at once with a new id, as
-// their callbacks read it; the platform loaders' base classes set the SDK's implementation
-// (FB.FacebookImpl), a compiled loader from its component, a remote loader by class name (no
-// download here: the class must be among the loaded ones); FBComponentFactory keeps the SDK's
-// components on one object; and Facebook.MiniJSON parses with System.Text.Json.
+// Stand-in for the rest of the Facebook SDK: the implementation interface; the Android
+// implementation, where the local user's answers are made; the other platforms' implementations,
+// for their loaders; FBComponentFactory, which keeps the SDK's components on one object; and
+// Facebook.MiniJSON, which parses with System.Text.Json.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using UnityEngine;
-using Facebook;
-
-public sealed partial class FB
-{
-	static int ids;
-
-	public static IFacebook FacebookImpl { get; private set; }
-
-	static FBResult Answer(string key)
-	{
-		if (!IsLoggedIn) return new FBResult("{}", "Not logged in.");
-		return new FBResult(JsonSerializer.Serialize(new Dictionary<string, string> { { key, "" + (++ids) } }));
-	}
-
-	public static void Feed(string toId = "", string link = "", string linkName = "", string linkCaption = "", string linkDescription = "",
-		string picture = "", string mediaSource = "", string actionName = "", string actionLink = "", string reference = "",
-		Dictionary<string, string[]> properties = null, FacebookDelegate callback = null)
-	{
-		callback?.Invoke(Answer("id"));
-	}
-
-	public static void AppRequest(string message, string[] to = null, List<object> filters = null, string[] excludeIds = null,
-		int? maxRecipients = null, string data = "", string title = "", FacebookDelegate callback = null)
-	{
-		callback?.Invoke(Answer("request"));
-	}
-
-	public abstract class CompiledFacebookLoader : MonoBehaviour
-	{
-		protected abstract IFacebook fb { get; }
-
-		void Start()
-		{
-			FacebookImpl = fb;
-			Destroy(this);
-		}
-	}
-
-	public abstract class RemoteFacebookLoader : MonoBehaviour
-	{
-		protected abstract string className { get; }
-
-		void Start()
-		{
-			Type type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
-				.FirstOrDefault(t => t.Name == className && typeof(IFacebook).IsAssignableFrom(t));
-			if (type == null) Debug.LogError("Facebook: no class " + className);
-			else FacebookImpl = (IFacebook)FBComponentFactory.GetComponent(type);
-			Destroy(this);
-		}
-	}
-}
 
 namespace Facebook
 {
-	public interface IFacebook { }
+	public interface IFacebook
+	{
+		bool IsLoggedIn { get; }
+		string AccessToken { get; }
+		void Init(InitDelegate onInitComplete);
+		void Login(string scope, FacebookDelegate callback);
+		void Feed(FacebookDelegate callback);
+		void AppRequest(FacebookDelegate callback);
+	}
 
-	public class AndroidFacebook : MonoBehaviour, IFacebook { }
-	public class IOSFacebook : MonoBehaviour, IFacebook { }
-	public class CanvasFacebook : MonoBehaviour, IFacebook { }
+	// No Facebook app here: Init calls back at once; Login signs in a local user, whose name the
+	// host sets (LocalUserName), with a new access token; the Graph "me" address, fetched through
+	// the engine stand-in's WWW with that token, answers the user's name; Feed and AppRequest
+	// answer with a new id. The signed-in user lasts as long as the app.
+	public class AndroidFacebook : MonoBehaviour, IFacebook
+	{
+		public static string LocalUserName = "Player";
+		static bool loggedIn;
+		static string token = "";
+		static int tokens, ids;
+
+		static AndroidFacebook()
+		{
+			Host.Resetting += () => { loggedIn = false; token = ""; LocalUserName = "Player"; };
+			Host.UrlHandlers.Add(url =>
+			{
+				if (!loggedIn || url != "https://graph.facebook.com/me?access_token=" + token) return null;
+				return Json(new Dictionary<string, string> { { "id", "" + tokens }, { "name", LocalUserName } });
+			});
+		}
+
+		static string Json(Dictionary<string, string> answer) { return JsonSerializer.Serialize(answer); }
+
+		public bool IsLoggedIn { get { return loggedIn; } }
+		public string AccessToken { get { return token; } }
+
+		public void Init(InitDelegate onInitComplete) { onInitComplete(); }
+
+		public void Login(string scope, FacebookDelegate callback)
+		{
+			loggedIn = true;
+			token = "token" + (++tokens);
+			callback?.Invoke(new FBResult(Json(new Dictionary<string, string> { { "access_token", token } })));
+		}
+
+		public void Feed(FacebookDelegate callback) { callback?.Invoke(Answer("id")); }
+		public void AppRequest(FacebookDelegate callback) { callback?.Invoke(Answer("request")); }
+
+		static FBResult Answer(string key)
+		{
+			if (!loggedIn) return new FBResult("{}", "Not logged in.");
+			return new FBResult(Json(new Dictionary<string, string> { { key, "" + (++ids) } }));
+		}
+	}
+
+	// Nothing runs these platforms here; they answer as the Android implementation does.
+	public class IOSFacebook : AndroidFacebook { }
+	public class CanvasFacebook : AndroidFacebook { }
 
 	public class FBComponentFactory
 	{
-		public const string gameObjectName = "UnityFacebookSDKPlugin";
+		public enum IfNotExist { AddNew }
 
-		public enum IfNotExist { AddNew, ReturnNull }
+		static GameObject holder;
 
-		static GameObject Holder()
+		static FBComponentFactory()
 		{
-			return GameObject.Find(gameObjectName) ?? new GameObject(gameObjectName);
+			Host.Resetting += () => holder = null;
 		}
 
 		public static T GetComponent<T>(IfNotExist ifNotExist = IfNotExist.AddNew) where T : MonoBehaviour
 		{
-			GameObject holder = Holder();
-			T found = holder.GetComponent<T>();
-			return found != null || ifNotExist == IfNotExist.ReturnNull ? found : holder.AddComponent<T>();
+			return (T)GetComponent(typeof(T));
 		}
 
 		internal static Component GetComponent(Type type)
 		{
-			GameObject holder = Holder();
+			if (!holder) holder = new GameObject("Facebook");
 			return holder.GetComponent(type) ?? holder.AddComponent(type);
 		}
 	}
