@@ -1,5 +1,6 @@
 // The run's scene: the two worlds with their style tables, the player, and blank placeholder
 // prefabs for the track pieces and the items.
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -12,8 +13,11 @@ public static partial class Scenes
 		"FOREST2_TUNNEL_BRIDGE", "FOREST2_BROKEN_BRIDGE", "FOREST1_2_JOIN" };
 
 	// Item ids 1 to 34 are walls, 35 to 54 falling trees (tag "Item", they stop the player as
-	// walls do), 55 and up food; 0 closes a style and has no placeholder.
-	public static string ItemTag(int id) { return id < 35 ? "wallcolliderMiddle" : id < 55 ? "Item" : "RhinoFood"; }
+	// walls do), 55 and up food; 0 closes a style and has no placeholder. Among them stand the
+	// hurdles that missions name, tagged "Item" too: bees, falling fire and stones, sharp wood.
+	public static readonly int[] Bees = { 27, 80, 105 }, Fires = { 29, 46 }, Stones = { 30, 81, 86 };
+	public const int Sharp = 53;
+	public static string ItemTag(int id) { return Bees.Contains(id) || Fires.Contains(id) || Stones.Contains(id) || id >= 35 && id < 55 ? "Item" : id < 35 ? "wallcolliderMiddle" : "RhinoFood"; }
 
 	static void MyGamePlay()
 	{
@@ -94,18 +98,37 @@ public static partial class Scenes
 		{
 			GameObject item = Host.Prefab("item" + id);
 			item.tag = ItemTag(id);
-			item.AddComponent<BoxCollider>().isTrigger = true;
 			gameWorld.items[id] = item;
 			var animation = item.AddComponent<Animation>();
+			// Fire and stones drop from the sky with a collider that is not a box, which the
+			// detector would turn off; it reaches down to the player from where they land.
+			bool drops = Fires.Contains(id) || Stones.Contains(id);
+			if (drops)
+			{
+				item.AddComponent<Collider>().isTrigger = true;
+				item.transform.localScale = new Vector3(1, 8, 1);
+			}
+			else
+			{
+				item.AddComponent<BoxCollider>().isTrigger = true;
+			}
 			if (item.tag == "RhinoFood")
 			{
 				item.AddComponent<ItemRotate>();
 				continue;
 			}
 			if (item.tag != "Item") continue;
-			// A falling tree: it falls as the player comes near, raising dust.
+			var thing = item.AddComponent<Item>();
+			thing.typeItem = Item.TypeItem.Obstacle;
+			// A bee flies at the player as it comes near.
+			if (Bees.Contains(id))
+			{
+				thing.typeItem = Item.TypeItem.Moving_Obstacle;
+				continue;
+			}
+			// Trees and sharp wood fall as the player comes near, raising dust; fire and stones
+			// (with no height to fall from here) land as it comes near, the stones raising dust.
 			item.AddComponent<Rigidbody>().isKinematic = true;
-			Obj("treeDust", item);
 			var fall = item.AddComponent<ItemAnimateCtrl>();
 			fall.animType = ItemAnimateCtrl.AnimType.idle2fall;
 			fall.transTime = 1;
@@ -113,9 +136,21 @@ public static partial class Scenes
 			fall.fall = new ItemAnimateCtrl.AnimationSet { animation = new AnimationClip { name = "fall" } };
 			animation.clips.Add(fall.idle.animation);
 			animation.clips.Add(fall.fall.animation);
-			var thing = item.AddComponent<Item>();
-			thing.typeItem = Item.TypeItem.Obstacle;
 			thing.itemAnimCtrl = fall;
+			if (drops)
+			{
+				fall.animType = ItemAnimateCtrl.AnimType.fly2fall;
+				fall.fly = new ItemAnimateCtrl.AnimationSet { animation = new AnimationClip { name = "fly" } };
+				item.GetComponent<Rigidbody>().useGravity = false;
+				item.AddComponent<MeshRenderer>();
+				if (Fires.Contains(id))
+				{
+					fall.fire = Obj("fire", item);
+					fall.fire.SetActive(false);
+				}
+				else Obj("stoneDust", item);
+			}
+			else Obj(id == Sharp ? "fallsharpdust" : "treeDust", item);
 		}
 	}
 

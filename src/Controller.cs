@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 /// <summary>
@@ -5,12 +6,13 @@ using UnityEngine;
 /// changes lane on a left or right swipe, from GD.LEFT to GD.RIGHT. RhinoCollision and Magnet
 /// report what the player meets: food is taken and counted; an obstacle ends the run through
 /// GameControl, unless a shield or Nutro is up, when it is smashed instead. The speed grows from
-/// the starter speed to twice it over 3000 meters.
+/// the starter speed to twice it over 3000 meters. A run that starts holding a head start runs
+/// its first stretch as under Nutro.
 /// </summary>
 public class Controller : MonoBehaviour
 {
 	public static Controller instace;
-	public float shieldTime = 10, nutroTime = 5;
+	public float shieldTime = 10, nutroTime = 5, headStartTime = 5, megaHeadStartTime = 10;
 	/// <summary>
 	/// The effects left where an obstacle is smashed: a wall's, and a falling tree's.
 	/// </summary>
@@ -18,7 +20,7 @@ public class Controller : MonoBehaviour
 	public string soundEnable;
 	public bool bridgeFallingBloodAnim;
 	float shield, nutro, slow;
-	bool smashed, pressing;
+	bool smashed, died, pressing;
 	Vector3 pressAt, start;
 
 	void Awake()
@@ -28,14 +30,46 @@ public class Controller : MonoBehaviour
 		start = transform.position;
 	}
 
+	IEnumerator Start()
+	{
+		// GameControl counts the boosts held in its own Start.
+		yield return null;
+		HeadStart();
+	}
+
 	/// <summary>
-	/// Back at the start of the track, in the middle lane, with no power-up running.
+	/// Back at the start of the track, in the middle lane, with no power-up running but a head
+	/// start held.
 	/// </summary>
 	public void Restart()
 	{
 		transform.position = start;
 		shield = nutro = slow = 0;
-		smashed = pressing = false;
+		smashed = died = pressing = false;
+		HeadStart();
+	}
+
+	/// <summary>
+	/// Spends each head start the run holds, as NutroPower spends a Nutro, for a first stretch
+	/// as under Nutro; the mega head start's is the longer.
+	/// </summary>
+	void HeadStart()
+	{
+		GameControl gc = GameControl.gc;
+		if (gc.headstartCount > 0)
+		{
+			gc.headstartCount--;
+			gameDb.setHeadstartBoost(gc.headstartCount);
+			gameDb.setHeadstartBoostLocal(gameDb.getHeadstartBoostLocal() + 1);
+			nutro = headStartTime;
+		}
+		if (gc.megaheadstartCount > 0)
+		{
+			gc.megaheadstartCount--;
+			gameDb.setMegaheadstartBoost(gc.megaheadstartCount);
+			gameDb.setMegaheadstartBoostLocal(gameDb.getMegaheadstartBoostLocal() + 1);
+			nutro = megaHeadStartTime;
+		}
 	}
 
 	int Lane()
@@ -143,6 +177,7 @@ public class Controller : MonoBehaviour
 			return;
 		}
 		run.isPlaying = false;
+		died = true;
 		GameControl.gc.GameOver();
 	}
 
@@ -186,7 +221,16 @@ public class Controller : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Counts a smash for the achievements: walls as barriers, "Item" obstacles as falling trees.
+	/// Whether the thing met holds the named child: a tree its "treeDust", a falling stone its
+	/// "stoneDust", sharp wood its "fallsharpdust".
+	/// </summary>
+	static bool Holds(Collider col, string child)
+	{
+		return col.transform.FindChild(child) != null;
+	}
+
+	/// <summary>
+	/// Counts a smash for the achievements: falling trees as such, all else as barriers.
 	/// </summary>
 	public void AcheivementCount(Collider col)
 	{
@@ -194,7 +238,7 @@ public class Controller : MonoBehaviour
 		{
 			return;
 		}
-		if (col.tag == "Item")
+		if (Holds(col, "treeDust"))
 		{
 			gameDb.setFallingTreeCound(gameDb.getFallingTreeCound() + 1);
 		}
@@ -205,21 +249,46 @@ public class Controller : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Counts a smash for the missions and clears the smashed obstacle away; runs last for each
-	/// thing the player meets.
+	/// Counts for the missions a death on a fire, falling stone or sharp hurdle, or a smash (of a
+	/// bee, the moving obstacle, or a tree among them) and clears the smashed obstacle away; runs
+	/// last for each thing the player meets.
 	/// </summary>
 	public void missionCount(Collider col)
 	{
+		GameAttribute run = GameAttribute.gameAttribute;
+		if (died)
+		{
+			died = false;
+			ItemAnimateCtrl hurdle = col.GetComponent<ItemAnimateCtrl>();
+			if (Holds(col, "fallsharpdust"))
+			{
+				run.sharpCount++;
+				gameDb.setWoodSharpCound(gameDb.getWoodSharpCound() + 1);
+			}
+			else if (Holds(col, "stoneDust"))
+			{
+				run.stoneCount++;
+			}
+			else if (hurdle != null && hurdle.animType == ItemAnimateCtrl.AnimType.fly2fall)
+			{
+				run.fireCount++;
+			}
+		}
 		if (!smashed)
 		{
 			return;
 		}
 		smashed = false;
-		GameAttribute.gameAttribute.smashCount++;
-		GameObject effect = explosion;
-		if (col.tag == "Item")
+		run.smashCount++;
+		Item item = col.GetComponent<Item>();
+		if (item != null && item.typeItem == Item.TypeItem.Moving_Obstacle)
 		{
-			GameAttribute.gameAttribute.fallTreeCount++;
+			run.beeCount++;
+		}
+		GameObject effect = explosion;
+		if (Holds(col, "treeDust"))
+		{
+			run.fallTreeCount++;
 			effect = treeExplosion;
 		}
 		if (effect != null)

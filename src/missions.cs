@@ -6,7 +6,8 @@ using UnityEngine;
 /// run; a mission whose counter reaches its target is done for good: it is saved as
 /// "levelNFirstMission", "levelNSndMission" or "levelNTrdMission" = "true", the keys starManager
 /// reads. When all three are done the level ends after the run (levelEndActivate) and the next
-/// level's "LevelN" flag is set "true", which opens it in the level select.
+/// level's "LevelN" flag is set "true", which opens it in the level select. A run that reaches
+/// today's challenge, its distance or its coins, completes it.
 /// </summary>
 public class missions : MonoBehaviour
 {
@@ -275,6 +276,13 @@ public class missions : MonoBehaviour
 		}
 		stay += Time.deltaTime;
 		valIncrese = (int)stay;
+		string goal = gameDb.getDistanceorCoin();
+		float reached = goal == "distance" ? run.distance : goal == "coin" ? run.coin : -1;
+		if (reached >= gameDb.getTodayChallenge() && gameDb.getChallangeCompleteValue() != "true")
+		{
+			gameDb.saveChallangeCompleteValue("true");
+			gameDb.setDailyChallange("true");
+		}
 		for (int m = 0; m < 3; m++)
 		{
 			if (!done[level - 1, m] && Counter(m) >= targets[level - 1, m])

@@ -290,6 +290,111 @@ public class RunTest : GameTest
 		Host.Frames(3);
 		Assert.Equal(total + 70, PlayerPrefs.GetInt("TotalCoin"));
 	}
+
+	[Fact]
+	public void LevelFourSmashesBeesUntilItsMissionsEndTheLevelAndOpenTheNext()
+	{
+		// Levels 2 to 4 are open.
+		for (int level = 2; level <= 4; level++) PlayerPrefs.SetString("Level" + level, "true");
+		gameDb.setshieldBoost(30);
+		gameDb.setNutropowerBoost(60);
+		StartRun(4, false);
+		Assert.Equal("Smash 5 bees.", Label("Mission1GameText"));
+		for (int i = 0; i < 30 && Run.beeCount < 15; i++)
+		{
+			Commands.Click("Shield");
+			Commands.Click("Nutro");
+			Host.Frames(290);
+			Commands.Click("Nutro");
+			Host.Frames(290);
+		}
+		Assert.True(Run.isPlaying);
+		Assert.True(missions.instance.Mission3Complete);
+		Assert.Equal("true", PlayerPrefs.GetString("Level5"));
+		Until(() => Shown("ReviveScreen"));
+		Until(() => Shown("LevelEndScreen"), 120);
+		Game.Start("LevelScene");
+		Assert.False(Shown("Level5/lock5"));
+	}
+
+	[Fact]
+	public void DeathsOnSharpWoodCountThroughRevivesForLevelNineteen()
+	{
+		PlayerPrefs.SetInt("TotalGems", 1000);
+		StartRun(19, false);
+		int deaths = 0;
+		while (Run.sharpCount < 3 && deaths < 40)
+		{
+			Until(() => Shown("ReviveScreen"));
+			deaths++;
+			Commands.Click("Revive");
+		}
+		Assert.Equal(3, Run.sharpCount);
+		Assert.Equal(3, gameDb.getWoodSharpCound());
+		// Walls end runs too, and count for no hurdle kind.
+		Assert.True(Run.fireCount + Run.stoneCount + Run.sharpCount < deaths);
+		Assert.True(missions.instance.Mission1Complete);
+		Assert.False(missions.instance.Mission2Complete);
+	}
+
+	[Fact]
+	public void HeadStartsHeldAreSpentAndStartTheRunFast()
+	{
+		gameDb.setHeadstartBoost(2);
+		gameDb.setMegaheadstartBoost(1);
+		StartRun(11, false);
+		Assert.Equal(1, gameDb.getHeadstartBoost());
+		Assert.Equal(1, gameDb.getHeadstartBoostLocal());
+		Assert.Equal(0, gameDb.getMegaheadstartBoost());
+		Assert.Equal(1, gameDb.getMegaheadstartBoostLocal());
+		// The mega head start runs twice as fast for longer than a head start does.
+		Host.Frames(360);
+		Assert.True(missions.instance.Mission1Complete);
+		float distance = Run.distance;
+		Host.Frames(60);
+		Assert.InRange(Run.distance - distance, 29, 33);
+		Commands.Click("Pause");
+		Commands.Click("Restart");
+		Assert.Equal(0, gameDb.getHeadstartBoost());
+		Assert.Equal(2, gameDb.getHeadstartBoostLocal());
+		Assert.True(missions.instance.Mission2Complete);
+		Host.Frames(360);
+		distance = Run.distance;
+		Host.Frames(60);
+		Assert.InRange(Run.distance - distance, 14, 17);
+		// With none held, the run starts as usual.
+		Commands.Click("Pause");
+		Commands.Click("Restart");
+		distance = Run.distance;
+		Host.Frames(60);
+		Assert.InRange(Run.distance - distance, 14, 17);
+		Assert.Equal(2, gameDb.getHeadstartBoostLocal());
+		Assert.False(missions.instance.Mission3Complete);
+	}
+
+	[Fact]
+	public void ARunPastTodaysDistanceCompletesTheChallengeAndEarnsMedalTwelve()
+	{
+		gameDb.saveCurrentDateForDailyChallange(DateTime.Now.ToBinary().ToString());
+		gameDb.saveDistanceorCoin("distance");
+		gameDb.saveTodayChallenge(100);
+		PlayerPrefs.SetInt("TotalGems", 100);
+		StartRun();
+		Until(() => Shown("ReviveScreen"));
+		Assert.True(Run.distance < 100);
+		Assert.NotEqual("true", gameDb.getChallangeCompleteValue());
+		while (Run.distance < 100 && gameDb.getTotalGems() >= 10)
+		{
+			Commands.Click("Revive");
+			Until(() => Shown("ReviveScreen") || Run.distance >= 100);
+		}
+		Host.Frame();
+		Assert.Equal("true", gameDb.getChallangeCompleteValue());
+		Assert.Equal("true", gameDb.getDailyChallange());
+		Game.Start("MainScreen");
+		Host.Frame();
+		Assert.Equal(2, gameDb.getMedal12());
+	}
 }
 
 public class MissionRulesTest : GameTest
@@ -319,7 +424,9 @@ public class MissionRulesTest : GameTest
 	[Fact]
 	public void FoodRestartsTheNoCoinDistanceAndALaneChangeTheSingleTrackOnes()
 	{
+		gameDb.setshieldBoost(1);
 		Run(6);
+		Commands.Click("Shield");
 		Host.Frames(30);
 		var run = GameAttribute.gameAttribute;
 		Assert.True(run.dummyDistance > 5 && run.trackDistance > 5);
@@ -332,5 +439,51 @@ public class MissionRulesTest : GameTest
 		Commands.Swipe("left");
 		Assert.True(run.trackDistance < 2);
 		Assert.Equal(0, missions.instance.valIncrese);
+	}
+
+	[Fact]
+	public void EachHurdleKindCountsForItsOwnMission()
+	{
+		Run(9);
+		Host.Frame();
+		var run = GameAttribute.gameAttribute;
+		Controller player = Controller.instace;
+		Collider Hurdle(int id) { return ((GameObject)UnityEngine.Object.Instantiate(GameWorld.instance.items[id])).GetComponent<Collider>(); }
+		// A death on fire, a falling stone or sharp wood counts for its kind; one on a wall for none.
+		foreach (int id in new[] { Scenes.Fires[0], Scenes.Stones[0], Scenes.Sharp, 1 })
+		{
+			run.isPlaying = true;
+			player.HitObstacle();
+			player.missionCount(Hurdle(id));
+		}
+		Assert.Equal((1, 1, 1), (run.fireCount, run.stoneCount, run.sharpCount));
+		Assert.Equal(1, gameDb.getWoodSharpCound());
+		// Under a shield a bee, a tree and a wall are smashed, each counting as what it is.
+		run.isPlaying = true;
+		player.ShieldPower();
+		foreach (int id in new[] { Scenes.Bees[0], 35, 1 })
+		{
+			Collider hurdle = Hurdle(id);
+			player.HitObstacle();
+			player.AcheivementCount(hurdle);
+			player.missionCount(hurdle);
+		}
+		Assert.Equal((1, 1, 3), (run.beeCount, run.fallTreeCount, run.smashCount));
+		Assert.Equal((1, 2), (gameDb.getFallingTreeCound(), gameDb.getBarriesCound()));
+	}
+
+	[Fact]
+	public void TodaysCoinGoalIsMetByTheRunsCoinsAlone()
+	{
+		gameDb.saveDistanceorCoin("coin");
+		gameDb.saveTodayChallenge(150);
+		Run(1);
+		GameAttribute.gameAttribute.distance = 5000;
+		GameAttribute.gameAttribute.coin = 149;
+		Host.Frame();
+		Assert.NotEqual("true", gameDb.getChallangeCompleteValue());
+		GameAttribute.gameAttribute.coin = 150;
+		Host.Frame();
+		Assert.Equal("true", gameDb.getChallangeCompleteValue());
 	}
 }

@@ -13,9 +13,8 @@ namespace UnityEngine
 		internal virtual Vector3 Center { get { return transform.position; } }
 		internal virtual Vector3 Size { get { return transform.lossyScale; } }
 
-		internal bool Overlaps(Collider other)
+		internal static bool Overlaps(Vector3 a, Vector3 sa, Vector3 b, Vector3 sb)
 		{
-			Vector3 a = Center, b = other.Center, sa = Size, sb = other.Size;
 			return Math.Abs(a.x - b.x) * 2 < Math.Abs(sa.x) + Math.Abs(sb.x)
 				&& Math.Abs(a.y - b.y) * 2 < Math.Abs(sa.y) + Math.Abs(sb.y)
 				&& Math.Abs(a.z - b.z) * 2 < Math.Abs(sa.z) + Math.Abs(sb.z);

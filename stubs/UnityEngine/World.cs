@@ -311,12 +311,13 @@ namespace UnityEngine
 		{
 			List<Collider> cols = All().Where(g => g.activeInHierarchy)
 				.SelectMany(g => g.components.OfType<Collider>()).Where(c => c.enabled).ToList();
+			var boxes = cols.Select(c => (center: c.Center, size: c.Size)).ToList();
 			var now = new HashSet<(Collider, Collider)>();
 			var entered = new List<(Collider, Collider)>();
 			for (int i = 0; i < cols.Count; i++)
 				for (int j = i + 1; j < cols.Count; j++)
 				{
-					if (Related(cols[i].transform, cols[j].transform) || !cols[i].Overlaps(cols[j])) continue;
+					if (!Collider.Overlaps(boxes[i].center, boxes[i].size, boxes[j].center, boxes[j].size) || Related(cols[i].transform, cols[j].transform)) continue;
 					var pair = (cols[i], cols[j]);
 					now.Add(pair);
 					if (!touching.Contains(pair)) entered.Add(pair);
