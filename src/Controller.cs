@@ -249,9 +249,9 @@ public class Controller : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Counts for the missions a death on a fire, falling stone or sharp hurdle, or a smash (of a
-	/// bee, the moving obstacle, or a tree among them) and clears the smashed obstacle away; runs
-	/// last for each thing the player meets.
+	/// Counts for the missions a death on fire, a falling stone or sharp wood, and a smash, of a
+	/// bee (the moving obstacle) or a tree also for their own, and clears the smashed obstacle
+	/// away; runs last for each thing the player meets.
 	/// </summary>
 	public void missionCount(Collider col)
 	{
