@@ -98,14 +98,15 @@ public class FBShareScript : MonoBehaviour
 		}
 
         /// <summary>
-        /// Any error text is shown as-is. A failed login with no error message gets a fixed message
-        /// and sets errorMsg.
+        /// Any error text is shown as-is. A failed login with no error message gets a fixed message.
+        /// Either failure sets errorMsg.
         /// </summary>
         void LoginCallback(FBResult result)
         {
             print ("Result = " + result);
             if (result.Error != null) {
 				AlertLabel.text=""+result.Error;
+				errorMsg=true;
                 EnableAlert();
             } else {
                 if (!FB.IsLoggedIn) {

@@ -537,6 +537,12 @@ public class InfiniteListPopulator : MonoBehaviour {
 	public void parsingValue()
 	{
 		loadingStatus = "fetching Data";
+		// A failed download has no profile, so no score is saved for it.
+		if(www.error != null)
+		{
+			loadingStatus = loadingStatusForAlert;
+			return;
+		}
 		Jsonvalue = www.text;
 		parseJsonValue(Jsonvalue);
 	}
@@ -927,8 +933,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 				scoreBoardService.GetTopNRankers(gameName,startdate,enddate,maxResult, new UnityTopFor7DaysCallBack());
 	}
 	/// <summary>
-	/// Fills the weekly arrays and raises sevenDaysRank. Its OnException is empty, so a failure
-	/// here stops the one-day and personal requests.
+	/// Fills the weekly arrays and raises sevenDaysRank. A failure keeps the last weekly arrays and
+	/// still raises it, so the one-day and personal requests follow.
 	/// </summary>
 	public class UnityTopFor7DaysCallBack : com.shephertz.app42.paas.sdk.csharp.App42CallBack
 	{
@@ -952,6 +958,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 		
 		public void OnException(System.Exception e)
 		{
+			com.shephertz.app42.paas.sdk.csharp.App42Log.Console("Exception : " + e);
+			sevenDaysRank = true;
 		}
 	}
 
@@ -995,6 +1003,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 		
 		public void OnException(System.Exception e)
 		{
+			com.shephertz.app42.paas.sdk.csharp.App42Log.Console("Exception : " + e);
+			oneDayRank = true;
 		}
 	}
 

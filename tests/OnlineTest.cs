@@ -49,36 +49,47 @@ public class OnlineTest : GameTest
 	{
 		Game.Start("Login");
 		Create("alice", "secret");
+		PlayerPrefs.SetString("SaveNickName", "carol");
 		Game.Start("Login");
 		LogIn("alice", "wrong");
 		Assert.True(Shown("Alert"));
 		Assert.Equal("User name or password is wrong.", Label("AlertMessage"));
 		Assert.False(Shown("LBView"));
+		Assert.Equal("carol", PlayerPrefs.GetString("SaveNickName"));
 		Commands.Click("AlertOK");
 		Type("LoginPass", "");
 		Commands.Click("LoginButton");
 		Assert.Equal("Username and/or password \n cannot be blank", Label("AlertMessage"));
 		Commands.Click("AlertOK");
+		// A name alone is no password.
+		Type("CreateName", "bob");
+		Type("MailId", "bob");
 		Commands.Click("CreateButton");
 		Assert.Equal("Username and/or password \n and/or Mail id cannot be blank", Label("AlertMessage"));
 	}
 
 	[Fact]
-	public void TheMailIsChangedThePasswordResetAndChanged()
+	public void TheAccountsOwnMailGetsAResetPasswordThatIsThenChanged()
 	{
 		Game.Start("Login");
 		Create("alice", "secret");
 		Game.Start("Login");
 		Commands.Click("ForgotPassword");
 		Type("ForgetName", "alice");
-		Type("ForgetNewMail", "alice@new.example");
+		Type("ForgetNewMail", "mallory@example.com");
+		Commands.Click("SubmitMail");
+		Host.Frames(2);
+		Assert.Equal("Username and/or EmailId \n do not match", Label("AlertMessage"));
+		Assert.False(Shown("SendMail"));
+		Commands.Click("AlertOK");
+		Type("ForgetNewMail", "alice@alice.com");
 		Commands.Click("SubmitMail");
 		Host.Frames(2);
 		Assert.True(Shown("SendMail"));
 		Commands.Click("SendPassword");
 		Host.Frames(2);
 		Assert.Equal("Password Sent Succesfully.Please Check your mail.", Label("AlertMessage"));
-		string mail = output.ToString().Split('\n').Last(l => l.StartsWith("mail to alice@new.example: your new password is "));
+		string mail = output.ToString().Split('\n').Last(l => l.StartsWith("mail to alice@alice.com: your new password is "));
 		string sent = mail.Trim().Split(' ').Last();
 		Commands.Click("AlertOK");
 		Commands.Click("MailBack");
@@ -146,6 +157,10 @@ public class OnlineTest : GameTest
 		Host.Frames(2);
 		Assert.Equal("NetWork Connection Failed...!", Label("AlertMessage"));
 		Assert.True(Shown("LBControl"));
+		// The Facebook profile cannot be fetched, so no score is saved under any name.
+		Commands.Click("FacebookLB");
+		Host.Frames(10);
+		Assert.Empty(Rows("UserName"));
 	}
 
 	[Fact]

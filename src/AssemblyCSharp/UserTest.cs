@@ -36,6 +36,7 @@ namespace AssemblyCSharp
 
 					cons.LoginSuccess = true;
 					cons.sessionId = usr.GetSessionId();
+					cons.emailId = usr.GetEmail();
 					User.Profile profile = usr.GetProfile();
 					if(profile != null) {
 						Debug.Log("FIRST NAME"+profile.GetFirstName());
@@ -257,10 +258,10 @@ public class UserTest : MonoBehaviour
 		
 		private void onChange(){
 		
-		// Derives the mail domain from the user name, e.g. name "sam" gives "@sam.com". The name
-		// is also copied as the password until the password field changes.
+		// Derives the mail domain from the user name, e.g. name "sam" gives "@sam.com". The
+		// password is only ever what the password field holds.
 		MailDomain.text = "@"+CreatenameInput.value + ".com";
-		Temppassword.text = CreatenameInput.value;
+		Temppassword.text = CreatepassInput.value;
 		}
 		
 		private void onChangePwd(){
@@ -287,10 +288,7 @@ public class UserTest : MonoBehaviour
 		// hidden again.
 		if(!cons.userName.Equals(string.Empty) && !cons.password.Equals(string.Empty))
 			{
-				// The name is stored before authentication answers, so a failed login still
-				// overwrites it.
-				SaveNickName(cons.userName);
-				userService = sp.BuildUserService();
+					userService = sp.BuildUserService();
 		
 				userService.Authenticate (cons.userName, cons.password, callBack);
 				print ("login-2");
@@ -343,6 +341,8 @@ public class UserTest : MonoBehaviour
 		if(callBack.cons.LoginSuccess == true)
 		{
 				callBack.cons.LoginSuccess = false;
+				// Only a name the service accepted becomes the nickname.
+				SaveNickName(cons.userName);
 				MeLBFlag = true;
 				print ("loin Success");
 				GamerLogin.active = false;
@@ -381,15 +381,23 @@ public class UserTest : MonoBehaviour
 			
 			
 			
-			// Set only by changesspp. Success opens the send-mail page instead of showing an
-			// alert.
+			// Set only by changesspp. The account's own address opens the send-mail page, where the
+			// new password goes to that address; another shows an alert.
 			if(SubmitButtonFlag == true)
 			{
 				SubmitButtonFlag = false;
 				pbar.active = false;
 				
-				updatemail.active = false;
-				sendmail.active = true;
+				if(callBack1.cons.emailId.Equals(cons.emailId))
+				{
+					updatemail.active = false;
+					sendmail.active = true;
+				}
+				else
+				{
+					message.text = "Username and/or EmailId \n do not match";
+					alertBox.active = true;
+				}
 			}
 			else if(SendButtonFlag == true)
 			{
@@ -415,8 +423,6 @@ public class UserTest : MonoBehaviour
 	
 	private void CreateNewUserLogin(){
 		cons.userName = CreatenameInput.value;
-		// This may still be the user name, copied by onChange, if the password field was never
-		// edited.
 		cons.password =Temppassword.text;
 		cons.emailId = MailId.value + MailDomain.text;
 		
@@ -482,14 +488,15 @@ public class UserTest : MonoBehaviour
 		
 
 		cons.userName = ForgetPwdNameInput.value;
-		// This field carries the new e-mail address, not a password.
+		// This field carries the account's e-mail address, not a password. Nobody is signed in
+		// here, so the address is only compared with the account's, never changed.
 		cons.emailId = ForgotNewPwdInput.value;
 		if(!cons.userName.Equals(string.Empty) && !cons.emailId.Equals(string.Empty)){
 			
 			SubmitButtonFlag = true;
 			
 			userService = sp.BuildUserService();
-			userService.UpdateEmail(cons.userName,cons.emailId,callBack1);
+			userService.GetUser(cons.userName,callBack1);
 		}
 		else{
 			

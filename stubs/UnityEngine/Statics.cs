@@ -179,7 +179,8 @@ namespace UnityEngine
 		public static float volume { get; set; } = 1f;
 	}
 
-	// No network here: a URL is answered only by a handler another stand-in registers with the host.
+	// No network here: a URL is answered only by a handler another stand-in registers with the host,
+	// and none while the host says the internet is not reachable.
 	public class WWW
 	{
 		public bool isDone { get; private set; }
@@ -188,7 +189,7 @@ namespace UnityEngine
 
 		public WWW(string url)
 		{
-			string answer = Host.UrlHandlers.Select(h => h(url)).FirstOrDefault(a => a != null);
+			string answer = Host.Reachability == NetworkReachability.NotReachable ? null : Host.UrlHandlers.Select(h => h(url)).FirstOrDefault(a => a != null);
 			if (answer == null) error = "no network: " + url; else text = answer;
 			isDone = true;
 		}
