@@ -62,11 +62,11 @@ public static class GD {
 	public const int BIG_BIG789 = 19;
 	public const int SML_MED789 = 20;
 	public const int MED_SML789 = 21;
-	public const int SML_SIGL_START = 21;
-	public const int SIGL_SML_START = 22;
-	public const int SIGL_SIGL_LT = 23;
-	public const int SIGL_SIGL_RT = 24;
-	public const int RTS = 25;
+	public const int SML_SIGL_START = 22;
+	public const int SIGL_SML_START = 23;
+	public const int SIGL_SIGL_LT = 24;
+	public const int SIGL_SIGL_RT = 25;
+	public const int RTS = 26;
 
 	/// <summary>
 	/// Five lane positions, numbered left to right from 0 to 4, with MIDDLE as the centre index 2.

@@ -910,6 +910,8 @@ public class GameControl : MonoBehaviour
 		CommonButtons.SetActive(false);
 		
 		GameAttribute.gameAttribute.Pause(true);
+		// The new run has not been paused by hand.
+		pauseButtonPressed=false;
 		
 		GameAttribute.gameAttribute.Reset();
 
@@ -1180,11 +1182,6 @@ public class GameControl : MonoBehaviour
 		Total.text=string.Empty+gameDb.getTotalCoin();
 		CurDist.text=string.Empty+(int)GameAttribute.gameAttribute.distance;
 		Best.text=string.Empty+GameData.LoadDistance();
-
-		if(!gameDb.getAdFree().Equals("true"))
-		{
-		showIntersAd();
-		}
 	}
 
 	/// <summary>
@@ -1448,18 +1445,18 @@ public class GameControl : MonoBehaviour
 	}	
 
 	/// <summary>
-	/// Destroys the ad only if the plugin exists and still reports it as loaded.
+	/// Destroys the ad once it has closed; Update has cleared its loaded flag by then.
 	/// </summary>
 	public void destroyVideoAd()
 	{
-		if (AdmobPluginVideo.instance != null && AdmobPluginVideo.instance.Adloaded) {
+		if (AdmobPluginVideo.instance != null) {
 			AdmobPluginVideo.instance.destroy ();
 		}
 	}
 
 	public void destroyIntersAd()
 	{
-		if (AdMobPluginInterstitial.instance != null && AdMobPluginInterstitial.instance.Adloaded) {
+		if (AdMobPluginInterstitial.instance != null) {
 			AdMobPluginInterstitial.instance.destroy();
 		}
 	}

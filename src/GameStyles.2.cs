@@ -1863,6 +1863,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[F2_RT_2].addChars(2, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_11, 4, off, ang);
 		StyleObj[F2_RT_2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
 		
+		StyleObj[F2_RT_3].setStyleName(1);
+		
 		ang 	= new Vector3(-4,180,0);
 		off 	= new Vector3(0,1.6f,0);
 		StyleObj[F2_RT_3].addChars(0, 1, HURDLE_FOREST_EASY_1_20, 4, off, ang);
@@ -2426,7 +2428,7 @@ public partial class GameStyles:MonoBehaviour {
 		
 		off 	= new Vector3(0,0.5f,0);
 		ang 	= new Vector3(3,180,0);
-		StyleObj[LTRTHDL1_1].addChars(4, 6, HURDLE_FOREST_EASY_1_31, 2, off, ang);
+		StyleObj[LTRTHDL1_2].addChars(4, 6, HURDLE_FOREST_EASY_1_31, 2, off, ang);
 		
 		ang 	= new Vector3(4.5f,180,0);
 		off 	= new Vector3(0,2,0);
@@ -2448,8 +2450,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[LTRTHDL1_1].addChars(0, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_26, 2, off, ang);
-		StyleObj[LTRTHDL1_1].addChars(2, HURDLE_FOREST1_11, 0, 2, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1_2].addChars(0, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_26, 2, off, ang);
+		StyleObj[LTRTHDL1_2].addChars(2, HURDLE_FOREST1_11, 0, 2, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,0.4f,0);

@@ -25,6 +25,8 @@ public class LevelCam : MonoBehaviour {
 			posStart = new Vector3(-6, 19, -22);
 		}
 		instace = this;
+		// Until the camera first follows, a shake ends back at the start.
+		posCamera = posStart;
 		transform.position = posStart;
 		transform.eulerAngles = angStart;
 	}

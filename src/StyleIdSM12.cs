@@ -110,7 +110,7 @@ public class StyleIdSM12 : MonoBehaviour
 					currSM2styleId = 0;
 				} else if (prevrno == 1) {					
 					currSM1styleId = 8;
-					currSM1styleId = 0;
+					currSM2styleId = 0;
 					print ("print1sdsd2--6");
 				} else {					
 					currSM1styleId = 7;

@@ -120,6 +120,14 @@ public class RunTest : GameTest
 		GameControl.gc.EnableGameOver();
 		Assert.Equal(40, PlayerPrefs.GetInt("Level11Coin"));
 		Assert.Equal(0, PlayerPrefs.GetInt("Level1Coin"));
+		GameControl.gc.EnableLevelEnd();
+		Assert.Equal(80, PlayerPrefs.GetInt("Level11Coin"));
+		StartRun(12, false);
+		Run.coin = 30;
+		Commands.Click("Pause");
+		Commands.Click("Home");
+		Assert.Equal(30, PlayerPrefs.GetInt("Level12Coin"));
+		Assert.Equal(0, PlayerPrefs.GetInt("Level2Coin"));
 	}
 
 	[Fact]
@@ -215,8 +223,12 @@ public class RunTest : GameTest
 		Assert.Equal("LevelScene", PlayerPrefs.GetString("scene"));
 		Assert.Equal(coins, PlayerPrefs.GetInt("TotalCoin"));
 
+		// A run restarted from pause ends with its coins banked once.
 		StartRun();
+		Commands.Click("Pause");
+		Commands.Click("Restart");
 		Until(() => Shown("ReviveScreen"));
+		Assert.True(Run.coin > 0);
 		Commands.Click("ReviveClose");
 		int banked = PlayerPrefs.GetInt("TotalCoin");
 		Commands.Click("Home");

@@ -51,6 +51,19 @@ public class TrackTest : GameTest
 	}
 
 	[Fact]
+	public void EachLeftRightStyleHoldsItsOwnEntriesClosedOncePerGroup()
+	{
+		Game.Start("MyGamePlay");
+		BaseStyleHurdles[] styles = Host.Find("GameWorld").GetComponent<GameStyles>().StyleObj;
+		BaseStyleHurdles first = styles[GameStyles.LTRTHDL1_1], second = styles[GameStyles.LTRTHDL1_2];
+		// Each has a group for the right branch (type 2), then one for the left (1), each closed.
+		Assert.Equal(new[] { 2, 1 }, first.chars.Where(c => c.id == 0).Select(c => c.type));
+		Assert.Equal(0, first.chars.Last().id);
+		Assert.Equal(new[] { 2, 1 }, second.chars.Where(c => c.id == 0).Select(c => c.type));
+		Assert.Contains(second.chars, c => c.id == GameStyles.HURDLE_FOREST_EASY_1_31 && c.type == 2);
+	}
+
+	[Fact]
 	public void NewStripsComeAheadAndThoseLeftBehindGo()
 	{
 		Game.Start("MyGamePlay");
