@@ -70,7 +70,7 @@ public static partial class Scenes
 		// The daily bonus: the streak's days are ticked, Collect pays today's reward.
 		GameObject bonusPanel = Obj("DailyBonus", ui);
 		var bonus = Add<dailyBonus>("DailyBonusControl", bonusPanel);
-		Obj("Bonuscoins", bonusPanel);
+		Add<UILabel>("Bonuscoins", bonusPanel).enabled = false;
 		bonus.Collect = UButton("Collect", bonusPanel, "Collect");
 		GameObject[] days = new GameObject[5];
 		for (int i = 0; i < 5; i++)

@@ -558,10 +558,10 @@ public class achieveManager : MonoBehaviour {
 		else if(state== State.ACHIEVE23)
 		
 		{
-			// Locked achievements 23 and 24 hide the button but their background is not greyed.
 			if(gameDb.getAcheive23()== 0)
 			{
 				claimBut.active = false;
+				bgTexture.color = color;
 			}
 			else if(gameDb.getAcheive23() == 2) 
 			{
@@ -581,6 +581,7 @@ public class achieveManager : MonoBehaviour {
 			if(gameDb.getAcheive24()== 0)
 			{
 				claimBut.active = false;
+				bgTexture.color = color;
 			}
 			else if(gameDb.getAcheive24() == 2) 
 			{

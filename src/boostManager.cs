@@ -136,9 +136,7 @@ public class boostManager : MonoBehaviour
 		totalCoin=gameDb.getTotalCoin();
 		if(totalCoin>=eQuakeCoin)
 		{
-			// Increments the count cached at Start rather than re-reading storage like the other
-			// handlers, so a change made elsewhere after Start is overwritten here.
-			eQuakecurrent++;
+			eQuakecurrent=gameDb.getEarthquakeBoost()+1;
 			totalCoin=totalCoin-eQuakeCoin;
 			gameDb.setTotalCoin(totalCoin);
 			gameDb.setEarthquakeBoost(eQuakecurrent);
@@ -153,8 +151,7 @@ public class boostManager : MonoBehaviour
 		totalCoin=gameDb.getTotalCoin();
 		if(totalCoin>=fiveXcoins)
 		{
-			// Same as the earthquake item: this count comes from the value cached at Start.
-			fiveXcurrent++;
+			fiveXcurrent=gameDb.getFive_XBoost()+1;
 			totalCoin=totalCoin-fiveXcoins;
 			gameDb.setTotalCoin(totalCoin);
 			gameDb.setFive_XBoost(fiveXcurrent);

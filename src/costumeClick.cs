@@ -120,6 +120,8 @@ public class costumeClick : MonoBehaviour
 	}
 	void check()
 	{
+		// The lock shows again for a character whose costume is not affordable or owned.
+		lockTexture.active = true;
 		if (gameDb.getAnimals () == 0)
 		{
 			// Unlocks only when coins strictly exceed the price; an exact balance keeps the lock

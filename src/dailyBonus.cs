@@ -28,6 +28,7 @@ public class dailyBonus : MonoBehaviour {
            CollectFunc();
        });
         EnableBonusCoins = GameObject.Find("Bonuscoins");
+        bonusCoin = EnableBonusCoins.GetComponent<UILabel>();
         EnableDailyBonusScreen = GameObject.Find("DailyBonus");
        callDailyBonus();
    }

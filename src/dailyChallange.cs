@@ -66,6 +66,8 @@ public class dailyChallange : MonoBehaviour {
 					numberOfDaysPlayed = 1;
 				}
 				gameDb.saveNoDaysPlayedForDailyChallange(numberOfDaysPlayed);
+				// A new day's challenge starts out not complete.
+				gameDb.saveChallangeCompleteValue("false");
 				if(!checkChallengeComplete()){
 					viewTodaysChallange();
 				}

@@ -57,7 +57,7 @@ public class missionManager : MonoBehaviour {
 	/// </summary>
 	int level6Star3Val=1500;
 	int level6Star2Val=1000;
-	int level6Star1Val=1500;
+	int level6Star1Val=500;
 	
 	
 	int level7Star3Val=1500;

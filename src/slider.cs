@@ -66,17 +66,17 @@ public class slider : MonoBehaviour {
 	/// The cc offset is added to currentAnimal; callers keep the sum within the character array.
 	/// </summary>
 	void leftIn(int cc){
-			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(20,0,0);
+			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(0,0,0);
 	}
 	void leftOut(int cc){
-			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(2,0,0);
+			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(-20,0,0);
 		
 	}
 	void rightIn(int cc){
-			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(-20,0,0);
+			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(0,0,0);
 	}
 	void rightOut(int cc){
-			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(2,0,0);
+			character[slide.currentAnimal+cc].transform.localPosition=new Vector3(-20,0,0);
 	}
 	
 	/// <summary>

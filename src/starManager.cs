@@ -38,7 +38,7 @@ public class starManager : MonoBehaviour
 	int level3Star3Val = 1500,level3Star2Val = 1000,level3Star1Val=500;
 	int level4Star3Val = 1500,level4Star2Val = 1000,level4Star1Val=500;
 	int level5Star3Val = 1500,level5Star2Val = 1000,level5Star1Val=500;
-	int level6Star3Val = 1500,level6Star2Val = 1000,level6Star1Val=1500;
+	int level6Star3Val = 1500,level6Star2Val = 1000,level6Star1Val=500;
 	int level7Star3Val = 1500,level7Star2Val = 1000,level7Star1Val=500;
 	int level8Star3Val = 1500,level8Star2Val = 1000,level8Star1Val=500;
 	int level9Star3Val = 1500,level9Star2Val = 1000,level9Star1Val=500;

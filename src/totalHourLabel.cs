@@ -55,7 +55,7 @@ public class totalHourLabel : MonoBehaviour {
 			// overflowing seconds and minutes.
 			TimeSpan totalTime = min1.Add(sub);
 			TimeSpan total = hour1.Add(totalTime);
-			lbl.text = total.ToString();
+			lbl.text = String.Format ("{0:D2}:{1:D2}:{2:D2}", (int)total.TotalHours, total.Minutes, total.Seconds);
 			gameDb.setTotalSec(string.Empty+total.Seconds);
 			gameDb.setTotalMin(string.Empty+ total.Minutes);
 			// TotalHours keeps hours beyond 24 that Hours would wrap, so the day part is not lost.

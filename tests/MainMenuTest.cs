@@ -142,8 +142,10 @@ public class MainMenuTest : GameTest
 	public void ANewDayChoosesAndSavesTheDailyChallenge()
 	{
 		PlayerPrefs.SetString("saveDateChallange", DateTime.Now.AddDays(-2).ToBinary().ToString());
+		PlayerPrefs.SetString("challengeCompleteValue", "true");
 		PlayerPrefs.SetInt("TotalCoin", 77);
 		Game.Start("MainScreen");
+		Assert.Equal("false", PlayerPrefs.GetString("challengeCompleteValue"));
 		int goal = PlayerPrefs.GetInt("todayChallange");
 		string kind = PlayerPrefs.GetString("distanceOrcoin");
 		Assert.True(goal > 0);

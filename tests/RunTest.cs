@@ -131,6 +131,19 @@ public class RunTest : GameTest
 	}
 
 	[Fact]
+	public void LevelSixsEndShowsTheStarsOfItsCoinTiers()
+	{
+		PlayerPrefs.SetInt("Level6Coin", 1200);
+		StartRun(6, false);
+		Run.coin = 0;
+		GameControl.gc.EnableLevelEnd();
+		Host.Frame();
+		Assert.True(Shown("star1"));
+		Assert.True(Shown("star2"));
+		Assert.False(Shown("star3"));
+	}
+
+	[Fact]
 	public void PowerUpsSpendAStoredBoostAndAShieldOutlastsAWall()
 	{
 		gameDb.setshieldBoost(2);

@@ -21,8 +21,13 @@ public class ShopTest : GameTest
 		Commands.Swipe("left");
 		Commands.Swipe("left");
 		Assert.Equal(2, PlayerPrefs.GetInt("Animals"));
+		// The chosen animal stands at the centre, the one it replaced out of sight.
+		Assert.Equal(0, Host.Find("Animal2").transform.localPosition.x);
+		Assert.Equal(-20, Host.Find("Animal1").transform.localPosition.x);
 		Commands.Swipe("right");
 		Assert.Equal(1, PlayerPrefs.GetInt("Animals"));
+		Assert.Equal(0, Host.Find("Animal1").transform.localPosition.x);
+		Assert.Equal(-20, Host.Find("Animal2").transform.localPosition.x);
 		Commands.Swipe("right");
 		Commands.Swipe("right");
 		Assert.Equal(0, PlayerPrefs.GetInt("Animals"));
@@ -63,14 +68,26 @@ public class ShopTest : GameTest
 		Commands.Click("DefaultColour");
 		Assert.Equal("colour3", TextureOf("Model3").name);
 		Assert.False(Shown("CostumePreview"));
+		// The first animal's costume is neither owned nor affordable.
+		Commands.Swipe("right");
+		Assert.True(Shown("CostumeLock"));
+		Assert.True(Shown("BuyCostume"));
 	}
 
 	[Fact]
 	public void BoostsCostTheirPriceOrShowTheAlert()
 	{
-		OpenShop(5000);
+		OpenShop(6400);
 		Commands.Click("ShopNext");
 		Assert.True(Shown("BoostScreen"));
+		// Counts changed since the screen opened, as a run spends them, are added to.
+		gameDb.setEarthquakeBoost(3);
+		gameDb.setFive_XBoost(2);
+		Commands.Click("BoostEquake");
+		Commands.Click("Boost5X");
+		Assert.Equal(4, gameDb.getEarthquakeBoost());
+		Assert.Equal(3, gameDb.getFive_XBoost());
+		Assert.Equal(5000, PlayerPrefs.GetInt("TotalCoin"));
 		Commands.Click("BoostShield");
 		Assert.Equal(3200, PlayerPrefs.GetInt("TotalCoin"));
 		Assert.Equal(1, gameDb.getshieldBoost());
