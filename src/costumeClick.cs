@@ -30,7 +30,7 @@ public class costumeClick : MonoBehaviour
 	// Use this for initialization 
 	void Start ()
 	{
-		// Read once here, so a spend made elsewhere after Start is not seen by this button.
+		// check reads it again every frame, so a spend made elsewhere is seen by this button.
 		totalCoin = gameDb.getTotalCoin ();
 		// An empty first flag marks a fresh install; flags 2-9 are then saved as "false" while
 		// flag 1 stays empty.
@@ -58,7 +58,7 @@ public class costumeClick : MonoBehaviour
 	{
 		if (gameDb.getAnimals () == 0) 
 		{
-			// Only character 0 checks the balance before charging; the others subtract without it.
+			// Each character's costume is charged only when the balance covers it.
 			if(totalCoin >=group1)
 			{
 				totalCoin = totalCoin - group1;
@@ -68,58 +68,83 @@ public class costumeClick : MonoBehaviour
 		} 
 		else if (gameDb.getAnimals () == 1) 
 		{
-			totalCoin = totalCoin - group2;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume2("true");
+			if(totalCoin >=group2)
+			{
+				totalCoin = totalCoin - group2;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume2("true");
+			}
 
 
 		}
 		else if (gameDb.getAnimals () == 2)
 		{
-			totalCoin = totalCoin - group3;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume3("true");
+			if(totalCoin >=group3)
+			{
+				totalCoin = totalCoin - group3;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume3("true");
+			}
 			
 		}
 		else if (gameDb.getAnimals () == 3) 
 		{
-			totalCoin = totalCoin - group4;
-			gameDb.setTotalCoin (totalCoin);
-			gameDb.setGroupCostume4 ("true");
+			if(totalCoin >=group4)
+			{
+				totalCoin = totalCoin - group4;
+				gameDb.setTotalCoin (totalCoin);
+				gameDb.setGroupCostume4 ("true");
+			}
 		}
 		else if (gameDb.getAnimals () == 4)
 		{
-			totalCoin = totalCoin - group5;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume5("true");
+			if(totalCoin >=group5)
+			{
+				totalCoin = totalCoin - group5;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume5("true");
+			}
 		}
 		else if (gameDb.getAnimals () == 5)
 		{
-			totalCoin = totalCoin - group6;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume6("true");
+			if(totalCoin >=group6)
+			{
+				totalCoin = totalCoin - group6;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume6("true");
+			}
 		}
 		else if (gameDb.getAnimals () == 6) 
 		{
-			totalCoin = totalCoin - group7;
-			gameDb.setTotalCoin (totalCoin);
-			gameDb.setGroupCostume7 ("true");
+			if(totalCoin >=group7)
+			{
+				totalCoin = totalCoin - group7;
+				gameDb.setTotalCoin (totalCoin);
+				gameDb.setGroupCostume7 ("true");
+			}
 		}
 		else if (gameDb.getAnimals () == 7)
 		{
-			totalCoin = totalCoin - group8;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume8("true");
+			if(totalCoin >=group8)
+			{
+				totalCoin = totalCoin - group8;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume8("true");
+			}
 		}
 		else if (gameDb.getAnimals () == 8)
 		{
-			totalCoin = totalCoin - group9;
-			gameDb.setTotalCoin(totalCoin);
-			gameDb.setGroupCostume9("true");
+			if(totalCoin >=group9)
+			{
+				totalCoin = totalCoin - group9;
+				gameDb.setTotalCoin(totalCoin);
+				gameDb.setGroupCostume9("true");
+			}
 		}
 	}
 	void check()
 	{
+		totalCoin = gameDb.getTotalCoin ();
 		// The lock shows again for a character whose costume is not affordable or owned.
 		lockTexture.active = true;
 		if (gameDb.getAnimals () == 0)

@@ -54,8 +54,9 @@ public class ShopTest : GameTest
 	[Fact]
 	public void CostumesAreBoughtAndPreviewedAndColoursReset()
 	{
-		OpenShop(1000);
+		OpenShop(1100);
 		Commands.Swipe("left");
+		Commands.Click("BuyAnimal2");
 		Assert.Equal("900", Label("CostumePrice"));
 		Assert.False(Shown("CostumeLock"));
 		Commands.Click("BuyCostume");
@@ -68,10 +69,14 @@ public class ShopTest : GameTest
 		Commands.Click("DefaultColour");
 		Assert.Equal("colour3", TextureOf("Model3").name);
 		Assert.False(Shown("CostumePreview"));
-		// The first animal's costume is neither owned nor affordable.
-		Commands.Swipe("right");
+		// The fourth animal's costume is neither owned nor affordable, and is not sold.
+		Commands.Swipe("left");
+		Commands.Swipe("left");
 		Assert.True(Shown("CostumeLock"));
 		Assert.True(Shown("BuyCostume"));
+		Commands.Click("BuyCostume");
+		Assert.Equal("false", PlayerPrefs.GetString("Group4Costume"));
+		Assert.Equal(100, PlayerPrefs.GetInt("TotalCoin"));
 	}
 
 	[Fact]
