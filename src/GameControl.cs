@@ -1177,8 +1177,12 @@ public class GameControl : MonoBehaviour
 			
 		}
 		
-		// Best shows the saved record. Only moveToLevel updates that record, so a run that just
-		// set a new best is not reflected here.
+		// Best shows the saved record, which a run that went farther replaces first, as
+		// moveToLevel does.
+		if((int)GameAttribute.gameAttribute.distance > GameData.LoadDistance())
+		{
+			GameData.SaveDistance((int)GameAttribute.gameAttribute.distance);
+		}
 		Total.text=string.Empty+gameDb.getTotalCoin();
 		CurDist.text=string.Empty+(int)GameAttribute.gameAttribute.distance;
 		Best.text=string.Empty+GameData.LoadDistance();
@@ -1370,6 +1374,10 @@ public class GameControl : MonoBehaviour
 			
 		}
 		
+		if((int)GameAttribute.gameAttribute.distance > GameData.LoadDistance())
+		{
+			GameData.SaveDistance((int)GameAttribute.gameAttribute.distance);
+		}
 		Total1.text=string.Empty+gameDb.getTotalCoin();
 		CurDist1.text=string.Empty+(int)GameAttribute.gameAttribute.distance;
 		Best1.text=string.Empty+GameData.LoadDistance();

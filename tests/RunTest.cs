@@ -95,6 +95,8 @@ public class RunTest : GameTest
 		Assert.Equal(coins, PlayerPrefs.GetInt("Level1Coin"));
 		Assert.Equal("" + coins, Label("CurCoins"));
 		Assert.Equal("" + (100 + coins), Label("Total"));
+		// The run's distance is the new best.
+		Assert.Equal(Label("CurDist"), Label("Best"));
 	}
 
 	[Fact]
@@ -273,6 +275,7 @@ public class RunTest : GameTest
 		Until(() => Shown("ReviveScreen"));
 		Until(() => Shown("LevelEndScreen"), 120);
 		Assert.False(Shown("GameoverScreen"));
+		Assert.True(GameData.LoadDistance() >= 3000);
 		Assert.True(Shown("mission3Tick"));
 		Assert.True(Shown("star3Off"));
 		// Zero coin tier with all three missions done.
