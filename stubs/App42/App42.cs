@@ -129,17 +129,6 @@ namespace com.shephertz.app42.paas.sdk.csharp.user
 
 		public void GetUser(string userName, App42CallBack callBack) { Store.Answer(callBack, () => Find(userName)); }
 
-		public void UpdateEmail(string userName, string emailAddress, App42CallBack callBack)
-		{
-			Store.Answer(callBack, () =>
-			{
-				User found = Find(userName);
-				if (!emailAddress.Contains("@")) throw new App42Exception(400, "E-mail address is not valid.");
-				found.email = emailAddress;
-				return found;
-			});
-		}
-
 		// The new password goes out by e-mail, which prints as "mail to ADDRESS: ...".
 		public void ResetUserPassword(string userName, App42CallBack callBack)
 		{
