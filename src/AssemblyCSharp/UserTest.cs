@@ -288,7 +288,7 @@ public class UserTest : MonoBehaviour
 		// hidden again.
 		if(!cons.userName.Equals(string.Empty) && !cons.password.Equals(string.Empty))
 			{
-					userService = sp.BuildUserService();
+				userService = sp.BuildUserService();
 		
 				userService.Authenticate (cons.userName, cons.password, callBack);
 				print ("login-2");
