@@ -29,8 +29,8 @@ public class FBShareScript : MonoBehaviour
 
 		private void Start ()
 		{
-			lbl = (UILabel)progresstext.GetComponent<UILabel>();
-			AlertLabel = (UILabel)alerttext.GetComponent<UILabel>();
+			lbl = progresstext.GetComponent<UILabel>();
+			AlertLabel = alerttext.GetComponent<UILabel>();
 			AlertLabel.text="start";
 			lbl.text = "Logging In...";
 	

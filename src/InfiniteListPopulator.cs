@@ -502,7 +502,7 @@ public class InfiniteListPopulator : MonoBehaviour {
 		
 		// The indicator offset is proportional to the cursor. Example: cursor 30, 100 rows, clip
 		// height 600 gives -180.
-		newPosY = ((float)(-this.scrollCursor)/ (float)this.dataList.Count*draggablePanel.panel.baseClipRegion.w);
+		newPosY = (-this.scrollCursor / (float)this.dataList.Count*draggablePanel.panel.baseClipRegion.w);
 		
 		// An empty list with cursor 0 divides 0 by 0 and gives NaN, so the offset is reset to 0.
 		if (newPosY.ToString() == "NaN") {
@@ -1183,7 +1183,7 @@ public class InfiniteListPopulator : MonoBehaviour {
 		PopulateListItemWithIndex(item, dataIndex);
 
 		//Entering item inside the datatracker for pool recycling
-		dataTracker.Add((int)((InfiniteItemBehavior)itemsPool[poolIndex].GetComponent<InfiniteItemBehavior>()).itemDataIndex, ((InfiniteItemBehavior)itemsPool[poolIndex].GetComponent<InfiniteItemBehavior>()).itemNumber);
+		dataTracker.Add(itemsPool[poolIndex].GetComponent<InfiniteItemBehavior>().itemDataIndex, itemsPool[poolIndex].GetComponent<InfiniteItemBehavior>().itemNumber);
 	}
 
 	// now prepare the listItem
@@ -1249,8 +1249,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 				int i, indexToCheck;
 			
 				//Check for the Item above the last one
-			    InfiniteItemBehavior infItem = ((InfiniteItemBehavior)itemsPool[(int)dataTracker[itemDataIndex + 1]].GetComponent<InfiniteItemBehavior>());
-				InfiniteSectionBehavior infSection = ((InfiniteSectionBehavior)itemsPool[(int)dataTracker[itemDataIndex + 1]].GetComponent<InfiniteSectionBehavior>());
+			    InfiniteItemBehavior infItem = itemsPool[(int)dataTracker[itemDataIndex + 1]].GetComponent<InfiniteItemBehavior>();
+				InfiniteSectionBehavior infSection = itemsPool[(int)dataTracker[itemDataIndex + 1]].GetComponent<InfiniteSectionBehavior>();
 				
 				//Current Item index to the place where it should be positioned (moved down extraBuffer / 2 spaces)
 				indexToCheck = itemDataIndex - extraBuffer / 2;
@@ -1264,8 +1264,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 							
 							if (dataTracker.ContainsKey(i)) {
 								
-								infItem = ((InfiniteItemBehavior)itemsPool[(int)dataTracker[i]].GetComponent<InfiniteItemBehavior>());
-								infSection = ((InfiniteSectionBehavior)itemsPool[(int)dataTracker[i]].GetComponent<InfiniteSectionBehavior>());
+								infItem = itemsPool[(int)dataTracker[i]].GetComponent<InfiniteItemBehavior>();
+								infSection = itemsPool[(int)dataTracker[i]].GetComponent<InfiniteSectionBehavior>();
 
 								if (((infItem != null && !infItem.verifyVisibility()) || 
 								    (infSection != null && !infSection.verifyVisibility()) )) {
@@ -1305,8 +1305,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 				int i, indexToCheck;
 				
 				//Check for the Item below the first one
-			    InfiniteItemBehavior infItem = ((InfiniteItemBehavior)itemsPool[(int)dataTracker[itemDataIndex - 1]].GetComponent<InfiniteItemBehavior>());
-				InfiniteSectionBehavior infSection = ((InfiniteSectionBehavior)itemsPool[(int)dataTracker[itemDataIndex - 1]].GetComponent<InfiniteSectionBehavior>());
+			    InfiniteItemBehavior infItem = itemsPool[(int)dataTracker[itemDataIndex - 1]].GetComponent<InfiniteItemBehavior>();
+				InfiniteSectionBehavior infSection = itemsPool[(int)dataTracker[itemDataIndex - 1]].GetComponent<InfiniteSectionBehavior>();
 				
 				//Current Item index to the place where it should be positioned (moved up extraBuffer / 2 spaces)
 				indexToCheck = itemDataIndex + extraBuffer / 2;
@@ -1321,8 +1321,8 @@ public class InfiniteListPopulator : MonoBehaviour {
 							
 							if (dataTracker.ContainsKey(i)) {
 								
-								infItem = ((InfiniteItemBehavior)itemsPool[(int)dataTracker[i]].GetComponent<InfiniteItemBehavior>());
-								infSection = ((InfiniteSectionBehavior)itemsPool[(int)dataTracker[i]].GetComponent<InfiniteSectionBehavior>());
+								infItem = itemsPool[(int)dataTracker[i]].GetComponent<InfiniteItemBehavior>();
+								infSection = itemsPool[(int)dataTracker[i]].GetComponent<InfiniteSectionBehavior>();
 
 								if (((infItem != null && !infItem.verifyVisibility()) || 
 								    (infSection != null && !infSection.verifyVisibility()) )) {
@@ -1461,7 +1461,7 @@ public class InfiniteListPopulator : MonoBehaviour {
 		itemsPool.Clear();
 
 		for (int i = 0; i < poolSize; i++) {
-			Transform auxItem = (Instantiate(itemPrefab) as Transform);
+			Transform auxItem = Instantiate(itemPrefab);
 			auxItem.gameObject.SetActive(false);
 			auxItem.GetComponent<InfiniteItemBehavior>().itemNumber = i;
 			auxItem.name ="item" + i;

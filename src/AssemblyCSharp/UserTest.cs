@@ -32,7 +32,7 @@ namespace AssemblyCSharp
 				{
 					User usr = (User)user;
 					
-					result =((App42Response)usr).ToString();
+					result = usr.ToString();
 
 					cons.LoginSuccess = true;
 					cons.sessionId = usr.GetSessionId();
@@ -52,7 +52,7 @@ namespace AssemblyCSharp
 					// entry. Only App42Exception is caught here.
 					IList<User> userdetails = (IList<User>)user;
 					
-					result =((App42Response)userdetails[0]).ToString();
+					result = userdetails[0].ToString();
 
 					cons.sessionId = userdetails[0].GetSessionId();
 					cons.LoginSuccess=true;
