@@ -134,9 +134,9 @@ public class missionStatus : MonoBehaviour {
 			break;
 		case 2:
 			// Level 2's three missions all count the run's coins.
-			level2mission1Cnt = (missions.instance.level2FstMissionComplete == true ? missions.instance.level2TargetCoin1 : (int)GameAttribute.gameAttribute.coin);
-			level2mission2Cnt = (missions.instance.level2SndMissionComplete == true ? missions.instance.level2TargetCoin2 : (int)GameAttribute.gameAttribute.coin);
-			level2mission3Cnt = (missions.instance.level2TrdMissionComplete == true ? missions.instance.level2TargetCoin3 : (int)GameAttribute.gameAttribute.coin);
+			level2mission1Cnt = (missions.instance.level2FstMissionComplete == true ? missions.instance.level2TargetCoin1 : GameAttribute.gameAttribute.coin);
+			level2mission2Cnt = (missions.instance.level2SndMissionComplete == true ? missions.instance.level2TargetCoin2 : GameAttribute.gameAttribute.coin);
+			level2mission3Cnt = (missions.instance.level2TrdMissionComplete == true ? missions.instance.level2TargetCoin3 : GameAttribute.gameAttribute.coin);
 			missionStus.text = "M1:(" + level2mission1Cnt + "/" + missions.instance.level2TargetCoin1 + "), " + 
 							   "M2:(" + level2mission2Cnt + "/" + missions.instance.level2TargetCoin2 + "), " +
 				               "M3:(" + level2mission3Cnt + "/" + missions.instance.level2TargetCoin3 + ")";
@@ -144,29 +144,29 @@ public class missionStatus : MonoBehaviour {
 		case 3:
 			// Here the targets are cast to int both for the completed value and for the divisor.
 			// This keeps the two sides of "x/y" equal once a mission is done.
-			level3mission1Cnt = (missions.instance.level3FstMissionComplete == true ? (int)missions.instance.mission3Coin1 : (int)GameAttribute.gameAttribute.coin);
-			level3mission2Cnt = (missions.instance.level3SndMissionComplete == true ? (int)missions.instance.mission3Coin2 : (int)GameAttribute.gameAttribute.coin);
-			level3mission3Cnt = (missions.instance.level3TrdMissionComplete == true ? (int)missions.instance.mission3Coin3 : (int)GameAttribute.gameAttribute.coin);
+			level3mission1Cnt = (missions.instance.level3FstMissionComplete == true ? (int)missions.instance.mission3Coin1 : GameAttribute.gameAttribute.coin);
+			level3mission2Cnt = (missions.instance.level3SndMissionComplete == true ? (int)missions.instance.mission3Coin2 : GameAttribute.gameAttribute.coin);
+			level3mission3Cnt = (missions.instance.level3TrdMissionComplete == true ? (int)missions.instance.mission3Coin3 : GameAttribute.gameAttribute.coin);
 			missionStus.text = "M1:(" + level3mission1Cnt + "/" + (int)missions.instance.mission3Coin1 + "), " + 
 				               "M2:(" + level3mission2Cnt + "/" + (int)missions.instance.mission3Coin2 + "), " +
 				               "M3:(" + level3mission3Cnt + "/" + (int)missions.instance.mission3Coin3 + ")";
 			break;
 		case 4:
 			// Levels 4 and 16 both track GameAttribute.beeCount, each against its own targets.
-			level4mission1Cnt = (missions.instance.level4FstMissionComplete == true ? missions.instance.mission4BeeCnt1 : (int)GameAttribute.gameAttribute.beeCount);
-			level4mission2Cnt = (missions.instance.level4SndMissionComplete == true ? missions.instance.mission4BeeCnt2 : (int)GameAttribute.gameAttribute.beeCount);
-			level4mission3Cnt = (missions.instance.level4TrdMissionComplete == true ? missions.instance.mission4BeeCnt3 : (int)GameAttribute.gameAttribute.beeCount);
-			missionStus.text = "M1:(" + level4mission1Cnt + "/" + (int)missions.instance.mission4BeeCnt1 + "), " + 
-				               "M2:(" + level4mission2Cnt + "/" + (int)missions.instance.mission4BeeCnt2 + "), " +
-				               "M3:(" + level4mission3Cnt + "/" + (int)missions.instance.mission4BeeCnt3 + ")";
+			level4mission1Cnt = (missions.instance.level4FstMissionComplete == true ? missions.instance.mission4BeeCnt1 : GameAttribute.gameAttribute.beeCount);
+			level4mission2Cnt = (missions.instance.level4SndMissionComplete == true ? missions.instance.mission4BeeCnt2 : GameAttribute.gameAttribute.beeCount);
+			level4mission3Cnt = (missions.instance.level4TrdMissionComplete == true ? missions.instance.mission4BeeCnt3 : GameAttribute.gameAttribute.beeCount);
+			missionStus.text = "M1:(" + level4mission1Cnt + "/" + missions.instance.mission4BeeCnt1 + "), " + 
+				               "M2:(" + level4mission2Cnt + "/" + missions.instance.mission4BeeCnt2 + "), " +
+				               "M3:(" + level4mission3Cnt + "/" + missions.instance.mission4BeeCnt3 + ")";
 			break;
 		case 5:
-			level5mission1Cnt = (missions.instance.level5FstMissionComplete == true ? missions.instance.mission5SlowCnt1 : (int)GameAttribute.gameAttribute.slowCount);
-			level5mission2Cnt = (missions.instance.level5SndMissionComplete == true ? missions.instance.mission5SlowCnt2 : (int)GameAttribute.gameAttribute.slowCount);
-			level5mission3Cnt = (missions.instance.level5TrdMissionComplete == true ? missions.instance.mission5SlowCnt3 : (int)GameAttribute.gameAttribute.slowCount);
-			missionStus.text = "M1:(" + level5mission1Cnt + "/" + (int)missions.instance.mission5SlowCnt1 + "), " + 
-				               "M2:(" + level5mission2Cnt + "/" + (int)missions.instance.mission5SlowCnt2 + "), " +
-				               "M3:(" + level5mission3Cnt + "/" + (int)missions.instance.mission5SlowCnt3 + ")";
+			level5mission1Cnt = (missions.instance.level5FstMissionComplete == true ? missions.instance.mission5SlowCnt1 : GameAttribute.gameAttribute.slowCount);
+			level5mission2Cnt = (missions.instance.level5SndMissionComplete == true ? missions.instance.mission5SlowCnt2 : GameAttribute.gameAttribute.slowCount);
+			level5mission3Cnt = (missions.instance.level5TrdMissionComplete == true ? missions.instance.mission5SlowCnt3 : GameAttribute.gameAttribute.slowCount);
+			missionStus.text = "M1:(" + level5mission1Cnt + "/" + missions.instance.mission5SlowCnt1 + "), " + 
+				               "M2:(" + level5mission2Cnt + "/" + missions.instance.mission5SlowCnt2 + "), " +
+				               "M3:(" + level5mission3Cnt + "/" + missions.instance.mission5SlowCnt3 + ")";
 			break;
 		case 6:
 			// Levels 6 and 23 use dummyDistance rather than distance, so these progress values can
@@ -174,30 +174,30 @@ public class missionStatus : MonoBehaviour {
 			level6mission1Cnt = (missions.instance.level6FstMissionComplete == true ? missions.instance.mission6DistCnt1 : (int)GameAttribute.gameAttribute.dummyDistance);
 			level6mission2Cnt = (missions.instance.level6SndMissionComplete == true ? missions.instance.mission6DistCnt2 : (int)GameAttribute.gameAttribute.dummyDistance);
 			level6mission3Cnt = (missions.instance.level6TrdMissionComplete == true ? missions.instance.mission6DistCnt3 : (int)GameAttribute.gameAttribute.dummyDistance);
-			missionStus.text = "M1:(" + level6mission1Cnt + "/" + (int)missions.instance.mission6DistCnt1 + "), " + 
-				               "M2:(" + level6mission2Cnt + "/" + (int)missions.instance.mission6DistCnt2 + "), " +
-				               "M3:(" + level6mission3Cnt + "/" + (int)missions.instance.mission6DistCnt3 + ")";
+			missionStus.text = "M1:(" + level6mission1Cnt + "/" + missions.instance.mission6DistCnt1 + "), " + 
+				               "M2:(" + level6mission2Cnt + "/" + missions.instance.mission6DistCnt2 + "), " +
+				               "M3:(" + level6mission3Cnt + "/" + missions.instance.mission6DistCnt3 + ")";
 			break;
 		case 7:
-			level7mission1Cnt = (missions.instance.level7FstMissionComplete == true ? missions.instance.mission7SmashCnt1 : (int)GameAttribute.gameAttribute.smashCount);
-			level7mission2Cnt = (missions.instance.level7SndMissionComplete == true ? missions.instance.mission7SmashCnt2 : (int)GameAttribute.gameAttribute.smashCount);
-			level7mission3Cnt = (missions.instance.level7TrdMissionComplete == true ? missions.instance.mission7SmashCnt3 : (int)GameAttribute.gameAttribute.smashCount);
-			missionStus.text = "M1:(" + level7mission1Cnt + "/" + (int)missions.instance.mission7SmashCnt1 + "), " + 
-				               "M2:(" + level7mission2Cnt + "/" + (int)missions.instance.mission7SmashCnt2 + "), " +
-				               "M3:(" + level7mission3Cnt + "/" + (int)missions.instance.mission7SmashCnt3 + ")";
+			level7mission1Cnt = (missions.instance.level7FstMissionComplete == true ? missions.instance.mission7SmashCnt1 : GameAttribute.gameAttribute.smashCount);
+			level7mission2Cnt = (missions.instance.level7SndMissionComplete == true ? missions.instance.mission7SmashCnt2 : GameAttribute.gameAttribute.smashCount);
+			level7mission3Cnt = (missions.instance.level7TrdMissionComplete == true ? missions.instance.mission7SmashCnt3 : GameAttribute.gameAttribute.smashCount);
+			missionStus.text = "M1:(" + level7mission1Cnt + "/" + missions.instance.mission7SmashCnt1 + "), " + 
+				               "M2:(" + level7mission2Cnt + "/" + missions.instance.mission7SmashCnt2 + "), " +
+				               "M3:(" + level7mission3Cnt + "/" + missions.instance.mission7SmashCnt3 + ")";
 			break;
 		case 8:
-			level8mission1Cnt = (missions.instance.level8FstMissionComplete == true ? (int)missions.instance.mission8ShieldCnt1 : (int)GameAttribute.gameAttribute.shieldCount);
-			level8mission2Cnt = (missions.instance.level8SndMissionComplete == true ? (int)missions.instance.mission8ShieldCnt2 : (int)GameAttribute.gameAttribute.shieldCount);
-			level8mission3Cnt = (missions.instance.level8TrdMissionComplete == true ? (int)missions.instance.mission8ShieldCnt3 : (int)GameAttribute.gameAttribute.shieldCount);
+			level8mission1Cnt = (missions.instance.level8FstMissionComplete == true ? (int)missions.instance.mission8ShieldCnt1 : GameAttribute.gameAttribute.shieldCount);
+			level8mission2Cnt = (missions.instance.level8SndMissionComplete == true ? (int)missions.instance.mission8ShieldCnt2 : GameAttribute.gameAttribute.shieldCount);
+			level8mission3Cnt = (missions.instance.level8TrdMissionComplete == true ? (int)missions.instance.mission8ShieldCnt3 : GameAttribute.gameAttribute.shieldCount);
 			missionStus.text = "M1:(" + level8mission1Cnt + "/" + (int)missions.instance.mission8ShieldCnt1 + "), " + 
 				               "M2:(" + level8mission2Cnt + "/" + (int)missions.instance.mission8ShieldCnt2 + "), " +
 				               "M3:(" + level8mission3Cnt + "/" + (int)missions.instance.mission8ShieldCnt3 + ")";
 			break;
 		case 9:
-			level9mission1Cnt = (missions.instance.level9FstMissionComplete == true ? (int)missions.instance.mission9FireCnt1 : (int)GameAttribute.gameAttribute.fireCount);
-			level9mission2Cnt = (missions.instance.level9SndMissionComplete == true ? (int)missions.instance.mission9FireCnt2 : (int)GameAttribute.gameAttribute.fireCount);
-			level9mission3Cnt = (missions.instance.level9TrdMissionComplete == true ? (int)missions.instance.mission9FireCnt3 : (int)GameAttribute.gameAttribute.fireCount);
+			level9mission1Cnt = (missions.instance.level9FstMissionComplete == true ? (int)missions.instance.mission9FireCnt1 : GameAttribute.gameAttribute.fireCount);
+			level9mission2Cnt = (missions.instance.level9SndMissionComplete == true ? (int)missions.instance.mission9FireCnt2 : GameAttribute.gameAttribute.fireCount);
+			level9mission3Cnt = (missions.instance.level9TrdMissionComplete == true ? (int)missions.instance.mission9FireCnt3 : GameAttribute.gameAttribute.fireCount);
 			missionStus.text = "M1:(" + level9mission1Cnt + "/" + (int)missions.instance.mission9FireCnt1 + "), " + 
 				               "M2:(" + level9mission2Cnt + "/" + (int)missions.instance.mission9FireCnt2 + "), " +
 				               "M3:(" + level9mission3Cnt + "/" + (int)missions.instance.mission9FireCnt3 + ")";
@@ -234,17 +234,17 @@ public class missionStatus : MonoBehaviour {
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission12M3 + ")";
 			break;
 		case 13:
-			levelmission1Cnt = (missions.instance.level13FstMissionComplete == true ? missions.instance.mission13M1 : (int)GameAttribute.gameAttribute.stoneCount);
-			levelmission2Cnt = (missions.instance.level13SndMissionComplete == true ? missions.instance.mission13M2 : (int)GameAttribute.gameAttribute.stoneCount);
-			levelmission3Cnt = (missions.instance.level13TrdMissionComplete == true ? missions.instance.mission13M3 : (int)GameAttribute.gameAttribute.stoneCount);
+			levelmission1Cnt = (missions.instance.level13FstMissionComplete == true ? missions.instance.mission13M1 : GameAttribute.gameAttribute.stoneCount);
+			levelmission2Cnt = (missions.instance.level13SndMissionComplete == true ? missions.instance.mission13M2 : GameAttribute.gameAttribute.stoneCount);
+			levelmission3Cnt = (missions.instance.level13TrdMissionComplete == true ? missions.instance.mission13M3 : GameAttribute.gameAttribute.stoneCount);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission13M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission13M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission13M3 + ")";
 			break;
 		case 14:
-			levelmission1Cnt = (missions.instance.level14FstMissionComplete == true ? missions.instance.mission14M1 : (int)GameAttribute.gameAttribute.fallTreeCount);
-			levelmission2Cnt = (missions.instance.level14SndMissionComplete == true ? missions.instance.mission14M2 : (int)GameAttribute.gameAttribute.fallTreeCount);
-			levelmission3Cnt = (missions.instance.level14TrdMissionComplete == true ? missions.instance.mission14M3 : (int)GameAttribute.gameAttribute.fallTreeCount);
+			levelmission1Cnt = (missions.instance.level14FstMissionComplete == true ? missions.instance.mission14M1 : GameAttribute.gameAttribute.fallTreeCount);
+			levelmission2Cnt = (missions.instance.level14SndMissionComplete == true ? missions.instance.mission14M2 : GameAttribute.gameAttribute.fallTreeCount);
+			levelmission3Cnt = (missions.instance.level14TrdMissionComplete == true ? missions.instance.mission14M3 : GameAttribute.gameAttribute.fallTreeCount);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission14M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission14M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission14M3 + ")";
@@ -258,9 +258,9 @@ public class missionStatus : MonoBehaviour {
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission15M3 + ")";
 			break;
 		case 16:
-			levelmission1Cnt = (missions.instance.level16FstMissionComplete == true ? missions.instance.mission16M1 : (int)GameAttribute.gameAttribute.beeCount);
-			levelmission2Cnt = (missions.instance.level16SndMissionComplete == true ? missions.instance.mission16M2 : (int)GameAttribute.gameAttribute.beeCount);
-			levelmission3Cnt = (missions.instance.level16TrdMissionComplete == true ? missions.instance.mission16M3 : (int)GameAttribute.gameAttribute.beeCount);
+			levelmission1Cnt = (missions.instance.level16FstMissionComplete == true ? missions.instance.mission16M1 : GameAttribute.gameAttribute.beeCount);
+			levelmission2Cnt = (missions.instance.level16SndMissionComplete == true ? missions.instance.mission16M2 : GameAttribute.gameAttribute.beeCount);
+			levelmission3Cnt = (missions.instance.level16TrdMissionComplete == true ? missions.instance.mission16M3 : GameAttribute.gameAttribute.beeCount);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission16M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission16M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission16M3 + ")";
@@ -284,9 +284,9 @@ public class missionStatus : MonoBehaviour {
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission18M3 + ")";
 			break;
 		case 19:
-			levelmission1Cnt = (missions.instance.level19FstMissionComplete == true ? missions.instance.mission19M1 : (int)GameAttribute.gameAttribute.sharpCount);
-			levelmission2Cnt = (missions.instance.level19SndMissionComplete == true ? missions.instance.mission19M2 : (int)GameAttribute.gameAttribute.sharpCount);
-			levelmission3Cnt = (missions.instance.level19TrdMissionComplete == true ? missions.instance.mission19M3 : (int)GameAttribute.gameAttribute.sharpCount);
+			levelmission1Cnt = (missions.instance.level19FstMissionComplete == true ? missions.instance.mission19M1 : GameAttribute.gameAttribute.sharpCount);
+			levelmission2Cnt = (missions.instance.level19SndMissionComplete == true ? missions.instance.mission19M2 : GameAttribute.gameAttribute.sharpCount);
+			levelmission3Cnt = (missions.instance.level19TrdMissionComplete == true ? missions.instance.mission19M3 : GameAttribute.gameAttribute.sharpCount);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission19M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission19M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission19M3 + ")";
@@ -326,17 +326,17 @@ public class missionStatus : MonoBehaviour {
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission23M3 + ")";
 			break;
 		case 24:
-			levelmission1Cnt = (missions.instance.level24FstMissionComplete == true ? missions.instance.mission24M1 : (int)GameAttribute.gameAttribute.smashCount);
-			levelmission2Cnt = (missions.instance.level24SndMissionComplete == true ? missions.instance.mission24M2 : (int)GameAttribute.gameAttribute.smashCount);
-			levelmission3Cnt = (missions.instance.level24TrdMissionComplete == true ? missions.instance.mission24M3 : (int)GameAttribute.gameAttribute.smashCount);
+			levelmission1Cnt = (missions.instance.level24FstMissionComplete == true ? missions.instance.mission24M1 : GameAttribute.gameAttribute.smashCount);
+			levelmission2Cnt = (missions.instance.level24SndMissionComplete == true ? missions.instance.mission24M2 : GameAttribute.gameAttribute.smashCount);
+			levelmission3Cnt = (missions.instance.level24TrdMissionComplete == true ? missions.instance.mission24M3 : GameAttribute.gameAttribute.smashCount);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission24M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission24M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission24M3 + ")";
 			break;
 		case 25:
-			levelmission1Cnt = (missions.instance.level25FstMissionComplete == true ? missions.instance.mission25M1 : (int)GameAttribute.gameAttribute.coin);
-			levelmission2Cnt = (missions.instance.level25SndMissionComplete == true ? missions.instance.mission25M2 : (int)GameAttribute.gameAttribute.coin);
-			levelmission3Cnt = (missions.instance.level25TrdMissionComplete == true ? missions.instance.mission25M3 : (int)GameAttribute.gameAttribute.coin);
+			levelmission1Cnt = (missions.instance.level25FstMissionComplete == true ? missions.instance.mission25M1 : GameAttribute.gameAttribute.coin);
+			levelmission2Cnt = (missions.instance.level25SndMissionComplete == true ? missions.instance.mission25M2 : GameAttribute.gameAttribute.coin);
+			levelmission3Cnt = (missions.instance.level25TrdMissionComplete == true ? missions.instance.mission25M3 : GameAttribute.gameAttribute.coin);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission25M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission25M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission25M3 + ")";
@@ -351,9 +351,9 @@ public class missionStatus : MonoBehaviour {
 			break;
 		case 27:
 			// The field name reLifeCound is used exactly as GameAttribute declares it.
-			levelmission1Cnt = (missions.instance.level27FstMissionComplete == true ? missions.instance.mission27M1 : (int)GameAttribute.gameAttribute.reLifeCound);
-			levelmission2Cnt = (missions.instance.level27SndMissionComplete == true ? missions.instance.mission27M2 : (int)GameAttribute.gameAttribute.reLifeCound);
-			levelmission3Cnt = (missions.instance.level27TrdMissionComplete == true ? missions.instance.mission27M3 : (int)GameAttribute.gameAttribute.reLifeCound);
+			levelmission1Cnt = (missions.instance.level27FstMissionComplete == true ? missions.instance.mission27M1 : GameAttribute.gameAttribute.reLifeCound);
+			levelmission2Cnt = (missions.instance.level27SndMissionComplete == true ? missions.instance.mission27M2 : GameAttribute.gameAttribute.reLifeCound);
+			levelmission3Cnt = (missions.instance.level27TrdMissionComplete == true ? missions.instance.mission27M3 : GameAttribute.gameAttribute.reLifeCound);
 			missionStus.text = "M1:(" + levelmission1Cnt + "/" 				+ missions.instance.mission27M1 + "), " + 
 				               "M2:(" + levelmission2Cnt + "/"  			+ missions.instance.mission27M2 + "), " +
 				               "M3:(" + levelmission3Cnt + "/" 				+ missions.instance.mission27M3 + ")";
