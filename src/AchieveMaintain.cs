@@ -95,7 +95,7 @@ public class AchieveMaintain : MonoBehaviour
 		}
 		
 		//Achieve 9
-		if (gameDb.getAcheive9 () == 0 && (int)GameAttribute.gameAttribute.reLifeCound >= 2) {
+		if (gameDb.getAcheive9 () == 0 && GameAttribute.gameAttribute.reLifeCound >= 2) {
 			gameDb.setAcheive9(1);
 		}
 		

@@ -46,10 +46,10 @@ public class Button1 : MonoBehaviour {
 		sh = Screen.height;
 		cp = new Composition ();
 
-		pos.x = (float)cp.calcX (X, "PER");
-		pos.y = (float)cp.calcY (Y, "PER");
-		pos.width = (float)cp.calcW (W, "PER");
-		pos.height = (float)cp.calcH (H, "PER");
+		pos.x = cp.calcX (X, "PER");
+		pos.y = cp.calcY (Y, "PER");
+		pos.width = cp.calcW (W, "PER");
+		pos.height = cp.calcH (H, "PER");
 
 		effOff = 2.0f;
 
