@@ -320,8 +320,8 @@ public class UserTest : MonoBehaviour
 		public string parseJsonValue(string val){
 			
 			string rtnMessage=string.Empty;
-			JObject jObj = JSON.Parse(val);
-			rtnMessage =	jObj["details"].Value;
+			JSONNode json = JSON.Parse(val);
+			rtnMessage =	json["details"].Value;
 			if(rtnMessage==string.Empty)
 			{
 				rtnMessage="Success";

@@ -39,14 +39,6 @@ namespace SimpleJSON
 		public static implicit operator string(JSONNode d) { return d?.Value; }
 	}
 
-	public class JObject
-	{
-		readonly JSONNode node;
-		JObject(JSONNode node) { this.node = node; }
-		public JSONNode this[string aKey] { get { return node[aKey]; } }
-		public static implicit operator JObject(JSONNode n) { return new JObject(n); }
-	}
-
 	public static class JSON
 	{
 		public static JSONNode Parse(string aJSON)
