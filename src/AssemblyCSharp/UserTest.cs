@@ -171,7 +171,7 @@ public class UserTest : MonoBehaviour
 		/// Its LoginSuccess flag means "the last call succeeded", not a login. FixedUpdate tells
 		/// the calls apart with SubmitButtonFlag and SendButtonFlag.
 		/// </summary>
-		private UserResponse1 callBack1 = new UserResponse1();
+		private UserResponse1 passwordCallBack = new UserResponse1();
 		
 		
 		public string password = "password";public string EmailId="EmailId";
@@ -194,9 +194,9 @@ public class UserTest : MonoBehaviour
 
 				EventDelegate.Set(CreateNewUser.onClick,new EventDelegate.Callback(CreateNewUserLogin));
 				
-				EventDelegate.Set(SubmitButton.onClick,new EventDelegate.Callback(changesspp));
-				EventDelegate.Set(CancelButton.onClick,new EventDelegate.Callback(Cancelchangesspp));
-				EventDelegate.Set(SendButton.onClick,new EventDelegate.Callback(Resetchangesspp));
+				EventDelegate.Set(SubmitButton.onClick,new EventDelegate.Callback(SubmitForgotPassword));
+				EventDelegate.Set(CancelButton.onClick,new EventDelegate.Callback(CancelForgotPassword));
+				EventDelegate.Set(SendButton.onClick,new EventDelegate.Callback(SendResetPassword));
 
 				
 				EventDelegate.Set(loginButton.onClick,new EventDelegate.Callback(DoLogin));
@@ -366,29 +366,29 @@ public class UserTest : MonoBehaviour
 
 			}
 		
-		if(callBack1.cons.Excp == true){
+		if(passwordCallBack.cons.Excp == true){
 				print("callback1---");
-				callBack1.cons.Excp = false;
-				message.text = parseJsonValue(callBack1.getResult());
+				passwordCallBack.cons.Excp = false;
+				message.text = parseJsonValue(passwordCallBack.getResult());
 				alertBox.active = true;
 				
 				pbar.active = false;
 
 			}
-		if(callBack1.cons.LoginSuccess == true)
+		if(passwordCallBack.cons.LoginSuccess == true)
 		{
-				callBack1.cons.LoginSuccess = false;
+				passwordCallBack.cons.LoginSuccess = false;
 			
 			
 			
-			// Set only by changesspp. The account's own address opens the send-mail page, where the
+			// Set only by SubmitForgotPassword. The account's own address opens the send-mail page, where the
 			// new password goes to that address; another shows an alert.
 			if(SubmitButtonFlag == true)
 			{
 				SubmitButtonFlag = false;
 				pbar.active = false;
 				
-				if(callBack1.cons.emailId.Equals(cons.emailId))
+				if(passwordCallBack.cons.emailId.Equals(cons.emailId))
 				{
 					updatemail.active = false;
 					sendmail.active = true;
@@ -412,7 +412,7 @@ public class UserTest : MonoBehaviour
 			else{
 				setPasswordpage.active = false;
 				GamerLogin.active = true;
-				message.text = parseJsonValue(callBack1.getResult());
+				message.text = parseJsonValue(passwordCallBack.getResult());
 				alertBox.active = true;
 				
 				pbar.active = false;
@@ -477,11 +477,11 @@ public class UserTest : MonoBehaviour
 		userService = sp.BuildUserService();
 		userService.GetUser(cons.userName,callBack);
 	}
-	private void Cancelchangesspp()
+	private void CancelForgotPassword()
 	{
 	}
 	
-	private void changesspp()
+	private void SubmitForgotPassword()
 	{
 
 		pbar.active = true;
@@ -496,7 +496,7 @@ public class UserTest : MonoBehaviour
 			SubmitButtonFlag = true;
 			
 			userService = sp.BuildUserService();
-			userService.GetUser(cons.userName,callBack1);
+			userService.GetUser(cons.userName,passwordCallBack);
 		}
 		else{
 			
@@ -509,14 +509,14 @@ public class UserTest : MonoBehaviour
 		}
 	}
 
-	private void Resetchangesspp(){
+	private void SendResetPassword(){
 		
 		pbar.active = true;
 		SendButtonFlag = true;
 		userService = sp.BuildUserService();
 		
 		// No input is read. The reset goes to whatever name cons.userName last held.
-		userService.ResetUserPassword(cons.userName,callBack1);
+		userService.ResetUserPassword(cons.userName,passwordCallBack);
 	}
 
 	private void setpwd(){
@@ -542,7 +542,7 @@ public class UserTest : MonoBehaviour
 		userService = sp.BuildUserService();
 		
 				 
-		userService.ChangeUserPassword(cons.userName,cons.password,password,callBack1);
+		userService.ChangeUserPassword(cons.userName,cons.password,password,passwordCallBack);
 			}
 			else{
 				message.text = "Username, OldPassword and \n New Password  cannot be blank";
