@@ -122,11 +122,10 @@ public class InfiniteListPopulator : MonoBehaviour {
 	private static  int[] oneDayUserScore = null;
 
 	/// <summary>
-	/// These are subtracted from DateTime.Now.Ticks, so they count 100-nanosecond ticks, not
-	/// milliseconds.
+	/// These are subtracted from DateTime.Now.Ticks, so they count 100-nanosecond ticks.
 	/// </summary>
-	private long milliSecsFor7days = 6096384000000L;
-	private long milliSecsFor1Day = 995328000000L;
+	private long ticksFor7Days = 6096384000000L;
+	private long ticksFor1Day = 995328000000L;
 
 
 
@@ -573,9 +572,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 
 		name = N["name"].Value;
 
-		if(name == string.Empty)
-			name = string.Empty;
-
 		// Any exception reading location.name leaves LocationName empty. The location of the first
 		// work entry is then tried.
 		try
@@ -927,7 +923,7 @@ public class InfiniteListPopulator : MonoBehaviour {
 				long l = System.DateTime.Now.Ticks ;
 		
 				// The start is Now minus the constant, counted in ticks.
-				long l1 = l-milliSecsFor7days;
+				long l1 = l-ticksFor7Days;
 				System.DateTime startdate= new System.DateTime(l1);
 				System.DateTime enddate = 	new System.DateTime(l);	
 				scoreBoardService.GetTopNRankers(gameName,startdate,enddate,maxResult, new UnityTopFor7DaysCallBack());
@@ -974,7 +970,7 @@ public class InfiniteListPopulator : MonoBehaviour {
 		print ("7day rank");
 			long l = System.DateTime.Now.Ticks ;
 			
-			long l1 = l-milliSecsFor1Day;
+			long l1 = l-ticksFor1Day;
 			System.DateTime startdate= new System.DateTime(l1);
 			System.DateTime enddate = 	new System.DateTime(l);	
 			scoreBoardService.GetTopNRankers(gameName,startdate,enddate,maxResult, new UnityTopFor1DayCallBack());
