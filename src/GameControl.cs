@@ -104,14 +104,14 @@ public class GameControl : MonoBehaviour
 	
 	/// <summary>
 	/// Frame counter for the rough seconds tally in Update. It counts 0 through 60, so one tick of
-	/// valIncrese happens every 61 frames.
+	/// elapsedSeconds happens every 61 frames.
 	/// </summary>
-	private int cound = 0;
+	private int frameCount = 0;
 	/// <summary>
 	/// Seconds counted by the frame tally since the last TimeUpdate. TimeUpdate converts it to
 	/// hours, minutes and seconds, then resets it to zero.
 	/// </summary>
-	private int valIncrese = 0;
+	private int elapsedSeconds = 0;
 
 	//AdMob Video Ad
 	public string Video_Ad_Id = "ca-app-pub-0000000000000000/0000000000";
@@ -361,29 +361,22 @@ public class GameControl : MonoBehaviour
 
 
 	/// <summary>
-	/// Turns valIncrese seconds into hours, minutes and seconds and stores each part in gameDb as a
-	/// string. For example, 3725 seconds is stored as "1", "2", "5". The Min and Hour spans are
-	/// zero, so only the seconds count matters.
+	/// Turns elapsedSeconds into hours, minutes and seconds and stores each part in gameDb as a
+	/// string. For example, 3725 seconds is stored as "1", "2", "5".
 	/// </summary>
 	void TimeUpdate()
 	{
 		
-		TimeSpan Sec = TimeSpan.FromSeconds (valIncrese);
-		TimeSpan Min = TimeSpan.FromMinutes (0);
-		TimeSpan Hour = TimeSpan.FromHours (0);
-		
-		TimeSpan times = Min.Add (Sec);
-		timeSpan = Hour.Add (times);
+		timeSpan = TimeSpan.FromSeconds (elapsedSeconds);
 		
 		gameDb.setStartHour(string.Empty+timeSpan.Hours);
 		gameDb.setStartMin(string.Empty+timeSpan.Minutes);
 		gameDb.setStartSec(string.Empty+timeSpan.Seconds);
 		
 		
-		string time = String.Format ("{0:D2}:{1:D2}:{2:D2}", timeSpan.Hours, timeSpan.Minutes, timeSpan.Seconds);
 		// Resetting here means each call stores only the time since the previous call, not a
 		// running total.
-		valIncrese = 0;
+		elapsedSeconds = 0;
 	}
 	
 
@@ -479,12 +472,9 @@ public class GameControl : MonoBehaviour
 	void moveToLevel()
 	{
 		int totalCoins=gameDb.getTotalCoin();
-		int relifecnt = GameData.LoadRelifeCounte();
-		float gameOverCoin=0;
-		
 		// Net coins are the run's collected coins minus decCoin, clamped at zero. For example, 120
 		// collected and 150 deducted banks 0, not -30.
-		gameOverCoin=GameAttribute.gameAttribute.coin-GameAttribute.gameAttribute.decCoin;
+		float gameOverCoin=GameAttribute.gameAttribute.coin-GameAttribute.gameAttribute.decCoin;
 		
 		if(gameOverCoin<=0)
 		{
@@ -681,11 +671,11 @@ public class GameControl : MonoBehaviour
 
 		// At about 60 fps this approximates one second per tick. The tally drifts with frame rate
 		// because it counts frames, not time.
-		if (cound >= 60) {
-			cound = 0;
-			valIncrese++;
+		if (frameCount >= 60) {
+			frameCount = 0;
+			elapsedSeconds++;
 		} else {
-			cound++;
+			frameCount++;
 		}
 
 		
@@ -998,7 +988,6 @@ public class GameControl : MonoBehaviour
 		// opens.
 		GameAttribute.gameAttribute.isPlaying = false;
 		int totalCoins=gameDb.getTotalCoin();
-		int relifecnt = GameData.LoadRelifeCounte();
 		float gameOverCoin=0;
 		GameoverScreen.SetActive (true);
 		
@@ -1197,7 +1186,6 @@ public class GameControl : MonoBehaviour
 	{
 		GameAttribute.gameAttribute.isPlaying = false;
 		int totalCoins=gameDb.getTotalCoin();
-		int relifecnt = GameData.LoadRelifeCounte();
 		float gameOverCoin=0;
 		LevelEndScreen.SetActive (true);
 		
