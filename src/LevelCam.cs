@@ -48,10 +48,9 @@ public class LevelCam : MonoBehaviour {
 		shake = false;
 		// Offsets are taken from the origin, not the target, so Reset always puts the camera at
 		// (0, height, distance), 2.5 up and 4 back by default.
-		Vector3 oldposCamera= Vector3.zero;
 		posCamera.x=0;
-		posCamera.y= oldposCamera.y+height;
-		posCamera.z= oldposCamera.z + distance;
+		posCamera.y= height;
+		posCamera.z= distance;
 		transform.position=posCamera;
 			 angleCam.x=angle;
 			angleCam.y=transform.eulerAngles.y;

@@ -24,8 +24,7 @@ public class StyleIdSM12 : MonoBehaviour
 
 	public int RndNo (int Start, int End)
 	{
-		int Ret_value = 0;
-		return Ret_value;
+		return 0;
 	}
 	//SM1, SM2
 	public int[] getSM12StyleId (int level)
