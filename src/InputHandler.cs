@@ -16,7 +16,7 @@ public class InputHandler : MonoBehaviour {
     private Vector2 currentPos;
     private Vector3 pos;
 
-	private bool firstTynIn;
+	private bool swipeDone;
 
 	private int totalScreen=9;
 	private int currentScreen;
@@ -235,9 +235,9 @@ public class InputHandler : MonoBehaviour {
 		   {
 			print("Down");
 		   }
-		   else if(directInput==DirectionInput.Left&&!firstTynIn)
+		   else if(directInput==DirectionInput.Left&&!swipeDone)
 		   {  
-				// firstTynIn allows one screen change per press; only a release clears it.
+				// swipeDone allows one screen change per press; only a release clears it.
 				if(currentScreen<totalScreen-1)
 				{	
 					currentScreen++;
@@ -248,10 +248,10 @@ public class InputHandler : MonoBehaviour {
 					leftIn(1);
 					rightOut(0);
 			}
-			firstTynIn=true;
+			swipeDone=true;
 			print("rrt "+currentScreen);
 		   }
-		   else if(directInput==DirectionInput.Right&& !firstTynIn)
+		   else if(directInput==DirectionInput.Right&& !swipeDone)
 		   {
 
 				if(currentScreen>0)
@@ -264,7 +264,7 @@ public class InputHandler : MonoBehaviour {
 					rightIn(-1);
 					leftOut(0);
 				}
-			firstTynIn=true;
+			swipeDone=true;
 			print("lft "+currentScreen);
 		   }
 
@@ -415,7 +415,7 @@ public class InputHandler : MonoBehaviour {
             // swipe again.
             directInput = DirectionInput.Null;
             activeInput = false;
-			firstTynIn=false;
+			swipeDone=false;
         }
 
 

@@ -8,13 +8,13 @@ public class RandomGentrate : MonoBehaviour {
 	/// Frame counter; a new random tip is picked every 121 frames, so the interval depends on frame
 	/// rate.
 	/// </summary>
-	int cound;
-	int rand;
+	int frameCount;
+	int tipIndex;
 
 	void Start () {	
-		// Random.Range with ints excludes the upper bound, so rand is always a valid index; the
+		// Random.Range with ints excludes the upper bound, so tipIndex is always a valid index; the
 		// same tip can be picked twice in a row.
-		rand = Random.Range(0,tips.Length);
+		tipIndex = Random.Range(0,tips.Length);
 		for(int i=0;i<tips.Length;i++){
 			tips[i].active = false;
 		}
@@ -23,14 +23,14 @@ public class RandomGentrate : MonoBehaviour {
 	void Update () {
 		// On the frame the counter resets, no tip change happens; the new pick shows from the next
 		// frame.
-		if(cound >= 120){
-			cound = 0;
-			rand = Random.Range(0,tips.Length);
+		if(frameCount >= 120){
+			frameCount = 0;
+			tipIndex = Random.Range(0,tips.Length);
 		}
 		else{
-			cound ++;
+			frameCount ++;
 			for(int i=0;i<tips.Length;i++){
-				if(i == rand){
+				if(i == tipIndex){
 					tips[i].active = true;
 				}
 				else{

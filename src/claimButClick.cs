@@ -183,7 +183,7 @@ public class claimButClick : MonoBehaviour {
 		// twice through this object.
 		gameObject.active=false;
 		// Example: 40 saved gems on a 25-gem achievement become 65.
-		int a = (gameDb.getTotalGems()) + gems;
-		gameDb.setTotalGems(a);
+		int totalGems = (gameDb.getTotalGems()) + gems;
+		gameDb.setTotalGems(totalGems);
 	}
 }

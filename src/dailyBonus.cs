@@ -45,17 +45,17 @@ public class dailyBonus : MonoBehaviour {
         {
             long lastDateTime = System.Convert.ToInt64(gameDb.getCurrentDateForDailyBonus());
 
-            DateTime date1 = DateTime.FromBinary(lastDateTime).Date;
+            DateTime lastDate = DateTime.FromBinary(lastDateTime).Date;
 
-            DateTime date2 = DateTime.Now;
-            print("currentDate = " + date2);
+            DateTime now = DateTime.Now;
+            print("currentDate = " + now);
 
-            TimeSpan data = date2.Subtract(date1);
-            print("data = " + data);
+            TimeSpan elapsed = now.Subtract(lastDate);
+            print("data = " + elapsed);
 
-            string hms = data.ToString();
+            string elapsedText = elapsed.ToString();
 
-            string[] time = hms.Split('.');
+            string[] time = elapsedText.Split('.');
 
             numberOfDaysPlayed = gameDb.getNoDaysPlayedForDailyBonus();
 
@@ -171,29 +171,29 @@ public class dailyBonus : MonoBehaviour {
 
         else if (numberOfDaysPlayed > 5)
         {
-            int dataForDays = getRandomNumber();
+            int bonus = getRandomNumber();
 
-            if (dataForDays == 0)
+            if (bonus == 0)
             {
                 gameDb.setTotalCoin(gameDb.getTotalCoin() + 1000);
                 PopUp.SetActive(true);
                 msg.text = "You Got 1000 Coins";
             }
-            else if (dataForDays == 1)
+            else if (bonus == 1)
             {
                 gameDb.setMegaheadstartBoost(gameDb.getMegaheadstartBoost() + 1);
                 PopUp.SetActive(true);
                 msg.text = "You Got Mega Headstart";
             }
 
-            else if (dataForDays == 2)
+            else if (bonus == 2)
             {
                 gameDb.setTotalGems(gameDb.getTotalGems() + 20);
                 PopUp.SetActive(true);
                 msg.text = "You Got 20 Crowns";
             }
 
-            else if (dataForDays == 3)
+            else if (bonus == 3)
             {
                 gameDb.setshieldBoost(gameDb.getshieldBoost() + 1);
                 PopUp.SetActive(true);
@@ -204,17 +204,17 @@ public class dailyBonus : MonoBehaviour {
 
     public void viewbonusPoints()
     {
-        int dataForDays = getRandomNumber();
-        print(dataForDays);
+        int bonus = getRandomNumber();
+        print(bonus);
         if (numberOfDaysPlayed <= 4)
         {
             bonusCoin.enabled = true;
-            bonusCoin.text = dataForFourDays[dataForDays];
+            bonusCoin.text = dataForFourDays[bonus];
         }
         else
         {
             bonusCoin.enabled = true;
-            bonusCoin.text = dataFourDaysAbove[dataForDays];
+            bonusCoin.text = dataFourDaysAbove[bonus];
         }
 
         StartCoroutine(hideScreen());

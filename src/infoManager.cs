@@ -17,7 +17,7 @@ public class infoManager : MonoBehaviour
 	int currentAnimal;
 	float y=-1f;
 	 Vector3 pos;
-	bool firstTynIn;
+	bool swipeDone;
 	public	GameObject[]character;
 	 
 	// Use this for initialization
@@ -73,7 +73,7 @@ public class infoManager : MonoBehaviour
 		{
 			print("Down");
 		}
-		else if(directInput==DirectionInput.Left&& firstTynIn==false)
+		else if(directInput==DirectionInput.Left&& swipeDone==false)
 		{
 			// Stops at the last screen, so a left swipe there changes nothing.
 			if(currentScreen<totalScreen-1)
@@ -86,10 +86,10 @@ public class infoManager : MonoBehaviour
 				rightOut(0);
 			}
 			// One move per press; the latch clears on mouse-up.
-			firstTynIn=true;
+			swipeDone=true;
 			print("rrt "+ currentScreen);
 		}
-		else if(directInput==DirectionInput.Right&& firstTynIn==false)
+		else if(directInput==DirectionInput.Right&& swipeDone==false)
 		{
 			if(currentScreen>0)
 			{
@@ -99,7 +99,7 @@ public class infoManager : MonoBehaviour
 				rightIn(-1);
 				leftOut(0);
 			}
-			firstTynIn=true;
+			swipeDone=true;
 			print("lft "+ currentScreen);
 		}
 	}
@@ -219,8 +219,8 @@ public class infoManager : MonoBehaviour
 			// Release clears the direction and re-arms the swipe latch.
 			directInput = DirectionInput.Null;
 			activeInput = false;
-			firstTynIn=false;
-			print("firstTynIn " + currentScreen);
+			swipeDone=false;
+			print("swipeDone " + currentScreen);
 		}
 	}
 }

@@ -27,11 +27,11 @@ public class lastPalyedLabel : MonoBehaviour {
            {
                Int64 dateBinary = System.Convert.ToInt64(gameDb.getLastDate());
                date = DateTime.FromBinary(dateBinary);
-               string asd = date.ToString();
+               string dateText = date.ToString();
                // Takes the text before the first space, the date part in cultures that put the
                // date first.
-               string[] wmyd = asd.Split(' ');
-               lbl.text = wmyd[0];
+               string[] dateParts = dateText.Split(' ');
+               lbl.text = dateParts[0];
            }
 	}
 	// Update is called once per frame

@@ -83,7 +83,7 @@ public class slider : MonoBehaviour {
 	/// Set after one swipe is handled and cleared on mouse release, so one drag moves the selection
 	/// one step at most.
 	/// </summary>
-	bool firstTynIn;
+	bool swipeDone;
 	void FixedUpdate(){
 		
 		if(directInput==DirectionInput.Up){
@@ -91,7 +91,7 @@ public class slider : MonoBehaviour {
 		}else if(directInput==DirectionInput.Down){
 		print("Down");
 		}else if(directInput==DirectionInput.Left){
-			if(!firstTynIn){
+			if(!swipeDone){
 				// Stops at the last character, so currentScreen stays within 0 to totalScreen - 1.
 				if(slide.currentScreen<totalScreen-1){
 					slide.currentScreen++;
@@ -103,12 +103,12 @@ public class slider : MonoBehaviour {
 					leftOut(0);
 					
 				}
-				firstTynIn=true;
+				swipeDone=true;
 			print("rrt "+slide.currentScreen);
 			}
 		}else if(directInput==DirectionInput.Right){
 		
-			if(!firstTynIn){
+			if(!swipeDone){
 				if(slide.currentScreen>0){
 					slide.currentScreen--;
 					// currentAnimal is the old screen, so rightIn(-1) moves the new one, at index
@@ -119,7 +119,7 @@ public class slider : MonoBehaviour {
 					rightOut(0);
 					
 				}
-				firstTynIn=true;
+				swipeDone=true;
 				print("lft "+slide.currentScreen);
 			}
 		}
@@ -212,8 +212,8 @@ public class slider : MonoBehaviour {
 			directInput = DirectionInput.Null;
 			activeInput=false;
 			
-			firstTynIn=false;
-			print("firstTynIn "+slide.currentScreen);
+			swipeDone=false;
+			print("swipeDone "+slide.currentScreen);
 		}
 		
 	}
