@@ -497,11 +497,9 @@ public class InfiniteListPopulator : MonoBehaviour {
 			UITweener.Begin<TweenAlpha>(scrollIndicator.gameObject, 0.25f);
 		}
 		
-		float newPosY = 0f;
-		
 		// The indicator offset is proportional to the cursor. Example: cursor 30, 100 rows, clip
 		// height 600 gives -180.
-		newPosY = (-this.scrollCursor / (float)this.dataList.Count*draggablePanel.panel.baseClipRegion.w);
+		float newPosY = (-this.scrollCursor / (float)this.dataList.Count*draggablePanel.panel.baseClipRegion.w);
 		
 		// An empty list with cursor 0 divides 0 by 0 and gives NaN, so the offset is reset to 0.
 		if (newPosY.ToString() == "NaN") {
