@@ -161,7 +161,7 @@ namespace UnityEngine
 				{
 					var g = new GameObject(f.Name);
 					g.transform.parent = c.transform;
-					value = type == typeof(GameObject) ? (object)g : g.transform;
+					value = type == typeof(GameObject) ? g : g.transform;
 				}
 				else if (typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && OwnType(type) && depth < 2)
 				{
