@@ -476,7 +476,7 @@ public class MissionRulesTest : GameTest
 		Host.Frame();
 		var run = GameAttribute.gameAttribute;
 		Controller player = Controller.instace;
-		Collider Hurdle(int id) { return ((GameObject)UnityEngine.Object.Instantiate(GameWorld.instance.items[id])).GetComponent<Collider>(); }
+		Collider Hurdle(int id) { return UnityEngine.Object.Instantiate(GameWorld.instance.items[id]).GetComponent<Collider>(); }
 		// A death on fire, a falling stone or sharp wood counts for its kind; one on a wall for none.
 		foreach (int id in new[] { Scenes.Fires[0], Scenes.Stones[0], Scenes.Sharp, 1 })
 		{
