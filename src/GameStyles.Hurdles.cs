@@ -57,11 +57,11 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[0].addChars(0, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[0].addChars(2, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[0].addChars(2, 9, 78, 4, GD.ZERO, ang);
-		// Nearly every style ends with this same call: HURDLE_FOREST1_11 in the second position, 0
-		// in the third, 4 in the fourth, and GD.ZERO for both vectors. It comes after all the
-		// other entries of its style. Because it never passes ang or off, whatever those fields
-		// hold at that point does not reach it.
-		StyleObj[0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		// Nearly every style ends with this same call: row GD.ROW11, 0 in the third position, 4
+		// in the fourth, and GD.ZERO for both vectors. It comes after all the other entries of its
+		// style. Because it never passes ang or off, whatever those fields hold at that point does
+		// not reach it.
+		StyleObj[0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Style 1 mixes entries that pass ang with entries that pass GD.ZERO, and ang is
 		// reassigned twice inside the block. Each entry gets the value last assigned above it, not
@@ -92,11 +92,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[1].addChars(0, 8, 57, 4, GD.ZERO, ang);
 		StyleObj[1].addChars(4, 8, 56, 4, GD.ZERO, ang);
 		StyleObj[1].addChars(2, 9, 77, 4, GD.ZERO, ang);
-		// HURDLE_FOREST1_10 sits here in the second position, where earlier calls use the literals
-		// 0 to 9. The same constant also serves as a StyleObj index further down, so changing its
-		// value affects both uses.
-		StyleObj[1].addChars(0, HURDLE_FOREST1_10, 7, 4, GD.ZERO, ang);
-		StyleObj[1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		// Rows 10 and 11 are named GD.ROW10 and GD.ROW11; earlier calls give rows 0 to 9 as
+		// literals.
+		StyleObj[1].addChars(0, GD.ROW10, 7, 4, GD.ZERO, ang);
+		StyleObj[1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[2].setStyleName(1);
 		
@@ -121,17 +120,17 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		
-		// Two entries in the HURDLE_FOREST1_10 position here are in different first positions, 4
+		// Two entries in row 10 here are in different first positions, 4
 		// and 0, with third values 56 and 55. Each picks up the (0,180,0) assigned just above.
-		StyleObj[2].addChars(4, HURDLE_FOREST1_10, 56, 4, GD.ZERO, ang);
-		StyleObj[2].addChars(0, HURDLE_FOREST1_10, 55, 4, GD.ZERO, ang);
+		StyleObj[2].addChars(4, GD.ROW10, 56, 4, GD.ZERO, ang);
+		StyleObj[2].addChars(0, GD.ROW10, 55, 4, GD.ZERO, ang);
 		StyleObj[2].addChars(4, 3, 57, 4, GD.ZERO, GD.ZERO);
 		StyleObj[2].addChars(0, 3, 58, 4, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[2].addChars(2, 2, HURDLE_FOREST_EASY_1_11, 4, GD.ZERO, ang);
-		StyleObj[2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[3].setStyleName(1);
 		
@@ -149,8 +148,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[3].addChars(0, 3, 58, 4, GD.ZERO, GD.ZERO);
 		StyleObj[3].addChars(2, 2, HURDLE_FOREST_EASY_1_11, 4, GD.ZERO, ang);
 		StyleObj[3].addChars(2, 9, 8, 4, GD.ZERO, GD.ZERO);
-		StyleObj[3].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[3].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[4].setStyleName(1);
 		
@@ -175,8 +174,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[4].addChars(0, 8, HURDLE_FOREST_EASY_1_31, 4, GD.ZERO, ang);
 		StyleObj[4].addChars(2, 8, F2_LR_2, 4, GD.ZERO, GD.ZERO);
 		StyleObj[4].addChars(4, 8, HURDLE_FOREST_EASY_1_32, 4, GD.ZERO, ang);
-		StyleObj[4].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[4].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Style 5 is the first block to pass off. off is a field, so it is assigned before its
 		// first use in this method. Otherwise the entry that passes it would take whatever value
@@ -201,8 +200,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[5].addChars(4, 6, 60, 4, off, ang);
 		StyleObj[5].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, GD.ZERO);
 		StyleObj[5].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[5].addChars(2, HURDLE_FOREST1_10, 8, 4, GD.ZERO, GD.ZERO);
-		StyleObj[5].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[5].addChars(2, GD.ROW10, 8, 4, GD.ZERO, GD.ZERO);
+		StyleObj[5].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[6].setStyleName(1);
 		
@@ -218,8 +217,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[6].addChars(2, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
 		StyleObj[6].addChars(2, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[6].addChars(2, 7, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[6].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_10, 4, GD.ZERO, GD.ZERO);
-		StyleObj[6].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[6].addChars(4, GD.ROW10, HURDLE_FOREST1_10, 4, GD.ZERO, GD.ZERO);
+		StyleObj[6].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// setStyleName gets a second argument of 3 here. The same applies to style 8,
 		// HURDLE_FOREST_EASY_1_7 and HURDLE_FOREST_EASY_1_8. All four still pass 4 as the fourth
@@ -234,8 +233,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[7].addChars(2, 5, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
 		StyleObj[7].addChars(2, 6, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[7].addChars(4, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
-		StyleObj[7].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[7].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[7].addChars(2, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
+		StyleObj[7].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[8].setStyleName(1,3);
 		
@@ -248,8 +247,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[8].addChars(2, 4, 77, 4, GD.ZERO, GD.ZERO);
 		StyleObj[8].addChars(0, 5, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[8].addChars(2, 7, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[8].addChars(2, HURDLE_FOREST1_10, 57, 4, GD.ZERO, ang);
-		StyleObj[8].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[8].addChars(2, GD.ROW10, 57, 4, GD.ZERO, ang);
+		StyleObj[8].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[9].setStyleName(1);
 		
@@ -271,10 +270,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[9].addChars(0, 9, LTRTHDL, 4, GD.ZERO, GD.ZERO);
 		StyleObj[9].addChars(2, 9, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[9].addChars(4, 9, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
-		StyleObj[9].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[9].addChars(2, HURDLE_FOREST1_10, 79, 4, GD.ZERO, GD.ZERO);
-		StyleObj[9].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
-		StyleObj[9].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[9].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[9].addChars(2, GD.ROW10, 79, 4, GD.ZERO, GD.ZERO);
+		StyleObj[9].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
+		StyleObj[9].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// From here on the index is a named constant instead of a literal. Each constant has to
 		// lie in 0..199 and differ from the others and from 0 to 9. If two share a value, the
@@ -299,9 +298,9 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_10].addChars(4, 7, 60, 4, off, ang);
 		StyleObj[HURDLE_FOREST1_10].addChars(2, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_10].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_10].addChars(2, HURDLE_FOREST1_10, 7, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_10].addChars(0, HURDLE_FOREST1_10, F2_LR_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_10].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_10].addChars(2, GD.ROW10, 7, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_10].addChars(0, GD.ROW10, F2_LR_1, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_10].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// This block assigns ang and off itself before the entries that pass them, for the same
 		// reason as the style above.
@@ -323,8 +322,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_11].addChars(4, 6, 60, 4, off, ang);
 		StyleObj[HURDLE_FOREST1_11].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_11].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_11].addChars(4, HURDLE_FOREST1_10, 7, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_11].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_11].addChars(4, GD.ROW10, 7, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_11].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Several entries here pass ang, while their neighbours in the same positions pass
 		// GD.ZERO. Moving an entry from one group to the other changes its rotation from (0,180,0)
@@ -347,10 +346,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_12].addChars(4, 9, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_12].addChars(0, 9, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_12].addChars(2, 9, 55, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_12].addChars(4, HURDLE_FOREST1_10, LTRTHDL, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_12].addChars(0, HURDLE_FOREST1_10, 65, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_12].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_12].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_12].addChars(4, GD.ROW10, LTRTHDL, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_12].addChars(0, GD.ROW10, 65, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_12].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_12].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// This block assigns no rotation before its first entry that passes ang. That entry takes
 		// the (0,180,0) left by the previous block, so reordering blocks or changing the last ang
@@ -368,15 +367,15 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_13].addChars(0, 6, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_13].addChars(4, 7, LTRTHDL2, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_13].addChars(2, 7, LTRTHDL3, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_13].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_13].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_13].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_13].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		
 		// This reassignment comes after the entries that pass ang above it, so only the F2_ST_LT_1
 		// entry below relies on it.
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST1_13].addChars(2, 9, F2_ST_LT_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_13].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_13].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// ang is set here before any entry that passes it. Unlike the style above, this block does
 		// not depend on its neighbour.
@@ -400,9 +399,9 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST1_14].addChars(2, 6, F2_ST_LT_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_14].addChars(2, 8, HURDLE_FOREST1_34, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_14].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_14].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_14].addChars(2, HURDLE_FOREST1_10, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_14].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_14].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_14].addChars(2, GD.ROW10, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_15].setStyleName(1);
 		
@@ -421,8 +420,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_15].addChars(0, 4, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_15].addChars(0, 5, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_15].addChars(4, 9, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_15].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_15].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_15].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_15].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_16].setStyleName(1);
 		
@@ -450,10 +449,10 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST1_16].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_16].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_16].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_16].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_16].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_16].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_16].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_16].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_16].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_17].setStyleName(1);
 		
@@ -472,10 +471,10 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST1_17].addChars(2, 2, F2_ST_LT_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_17].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_17].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_17].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_17].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_17].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_17].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_17].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_17].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_18].setStyleName(1);
 		
@@ -485,8 +484,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST1_18].addChars(2, 6, F2_LR_S_0, 4, GD.ZERO, ang);
 		
-		// From here the block passes ang at (0,180,0) for every entry except the final ones in the
-		// HURDLE_FOREST1_10 and HURDLE_FOREST1_11 positions.
+		// From here the block passes ang at (0,180,0) for every entry except the final ones in
+		// rows 10 and 11.
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST1_18].addChars(4, 8, LTRTHDL1_1, 4, GD.ZERO, ang);
@@ -505,10 +504,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_18].addChars(4, 5, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_18].addChars(0, 5, HURDLE_FOREST_EASY_1_9, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_18].addChars(2, 5, HURDLE_FOREST_EASY_1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_18].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_18].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_18].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_18].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_18].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_18].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_18].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_18].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Every entry in this block except the last two passes ang at (0,180,0). The final two
 		// pass GD.ZERO.
@@ -528,8 +527,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_19].addChars(4, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_19].addChars(0, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_19].addChars(2, 8, HURDLE_FOREST_EASY_1_25, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_19].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_19].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_19].addChars(0, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_19].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_20].setStyleName(1);
 		
@@ -557,12 +556,12 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_20].addChars(0, 8, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_20].addChars(2, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		
-		// 270 is used for F2_LR_S_0 in the HURDLE_FOREST1_10 position. The closing call right
+		// 270 is used for F2_LR_S_0 in row 10. The closing call right
 		// after it passes GD.ZERO, so no reset to 180 is needed.
 		ang 	= new Vector3(0,270,0);
 		
-		StyleObj[HURDLE_FOREST1_20].addChars(2, HURDLE_FOREST1_10, F2_LR_S_0, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_20].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_20].addChars(2, GD.ROW10, F2_LR_S_0, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_20].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_21].setStyleName(1);
 		
@@ -592,10 +591,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_21].addChars(2, 9, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_21].addChars(0, 9, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_21].addChars(4, 9, HURDLE_FOREST_EASY_1_6, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_21].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_23, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_21].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_21].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_21].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_21].addChars(4, GD.ROW10, HURDLE_FOREST_EASY_1_23, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_21].addChars(0, GD.ROW10, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_21].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_21].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_22].setStyleName(1);
 		
@@ -617,8 +616,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_22].addChars(4, 8, HURDLE_FOREST_EASY_1_2, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_22].addChars(2, 8, HURDLE_FOREST_EASY_1_3, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_22].addChars(2, 9, HURDLE_FOREST_EASY_1_21, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_22].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_22].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_22].addChars(4, GD.ROW10, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_22].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// HURDLE_FOREST_EASY_1_23 repeats this block call for call. A change made here has to be
 		// made there as well for the two to stay alike.
@@ -634,8 +633,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_23].addChars(2, 7, HURDLE_FOREST_EASY_1_10, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_23].addChars(0, 8, HURDLE_FOREST_EASY_1_14, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_23].addChars(2, 9, HURDLE_FOREST_EASY_1_15, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_23].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_16, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_23].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_23].addChars(4, GD.ROW10, HURDLE_FOREST_EASY_1_16, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_23].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// HURDLE_FOREST_EASY_1_24 repeats this block call for call, including the switch to 270
 		// and back, so the two have to be changed together.
@@ -657,8 +656,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST1_24].addChars(0, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_24].addChars(2, 9, HURDLE_FOREST_EASY_1_25, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_24].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_24].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_24].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_24].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_25].setStyleName(1);
 		
@@ -691,8 +690,8 @@ public partial class GameStyles:MonoBehaviour {
 		// values. Both calls are made.
 		StyleObj[HURDLE_FOREST1_25].addChars(2, 9, HURDLE_FOREST1_27, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_25].addChars(2, 9, F2_ST_LT_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_25].addChars(2, HURDLE_FOREST1_10, F2_LR_3, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_25].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_25].addChars(2, GD.ROW10, F2_LR_3, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_25].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// HURDLE_FOREST_EASY_1_26 repeats this block call for call.
 		StyleObj[HURDLE_FOREST1_26].setStyleName(1);
@@ -707,8 +706,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_26].addChars(2, 7, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_26].addChars(0, 8, HURDLE_FOREST_EASY_1_6, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_26].addChars(2, 9, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_26].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_26].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_26].addChars(0, GD.ROW10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_26].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_27].setStyleName(1);
 		
@@ -728,8 +727,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_27].addChars(2, 6, HURDLE_FOREST_EASY_1_34, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_27].addChars(2, 6, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_27].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_27].addChars(2, HURDLE_FOREST1_10, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_27].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_27].addChars(2, GD.ROW10, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_27].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_28].setStyleName(1);
 		
@@ -746,8 +745,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_28].addChars(0, 7, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_28].addChars(2, 7, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_28].addChars(2, 8, F2_ST_4, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_28].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_28].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_28].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_28].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_29].setStyleName(1);
 		
@@ -763,8 +762,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_29].addChars(0, 6, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_29].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_29].addChars(0, 5, HURDLE_FOREST_EASY_1_15, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_29].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_17, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_29].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_29].addChars(2, GD.ROW10, HURDLE_FOREST1_17, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_29].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_30].setStyleName(1);
 		
@@ -781,10 +780,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_30].addChars(2, 9, LTRTHDL1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_30].addChars(0, 9, 76, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST1_30].addChars(4, 9, F2_LR_2, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_30].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_30].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_30].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_30].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_30].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_30].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_30].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_30].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST1_31].setStyleName(1);
 		
@@ -801,8 +800,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST1_31].addChars(2, 9, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_31].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST1_31].addChars(4, 9, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST1_31].addChars(2, HURDLE_FOREST1_10, F2_ST_0, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST1_31].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_31].addChars(2, GD.ROW10, F2_ST_0, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST1_31].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// A style with one entry besides the closing call, lowered by 0.15 on y. ang is not
 		// assigned in this block, so the entry passes the (0,180,0) left by the previous style.
@@ -811,7 +810,7 @@ public partial class GameStyles:MonoBehaviour {
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST1_32].addChars(2, 7, 115, 4, off, ang);
-		StyleObj[HURDLE_FOREST1_32].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_32].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Same form as the style above: off is set again to (0,-0.15,0), and ang still holds
 		// (0,180,0) from earlier blocks.
@@ -819,14 +818,14 @@ public partial class GameStyles:MonoBehaviour {
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST1_33].addChars(2, 7, 116, 4, off, ang);
-		StyleObj[HURDLE_FOREST1_33].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_33].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Same form again, with third value 120. ang is still not assigned here.
 		StyleObj[HURDLE_FOREST1_34].setStyleName(1);
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST1_34].addChars(2, 7, 120, 4, off, ang);
-		StyleObj[HURDLE_FOREST1_34].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST1_34].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// This block matches style 0, minus the entries whose second argument is 3, 5, 7 or 9. The
 		// remaining calls keep their order and vectors.
@@ -846,7 +845,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_0].addChars(4, 8, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_0].addChars(0, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_0].addChars(2, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_1].setStyleName(1);
 		
@@ -866,8 +865,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(2, 8, HURDLE_FOREST1_29, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(4, 8, 56, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(2, 9, 77, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(0, HURDLE_FOREST1_10, 7, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(0, GD.ROW10, 7, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_2].setStyleName(1);
 		
@@ -891,13 +890,13 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		
-		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(4, HURDLE_FOREST1_10, 56, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(4, GD.ROW10, 56, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(0, 3, 58, 4, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(2, 2, HURDLE_FOREST_EASY_1_11, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_3].setStyleName(1);
 		
@@ -914,8 +913,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(4, 3, 57, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(0, 3, 58, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(2, 9, 8, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_4].setStyleName(1);
 		
@@ -936,8 +935,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(0, 8, HURDLE_FOREST_EASY_1_31, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(4, 8, HURDLE_FOREST_EASY_1_32, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_5].setStyleName(1);
 		
@@ -954,9 +953,9 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(4, 5, 55, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(4, 7, 60, 4, off, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(2, 9, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(2, HURDLE_FOREST1_10, 8, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(2, GD.ROW10, 8, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_5].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_6].setStyleName(1);
 		
@@ -970,8 +969,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(2, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(2, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(2, 7, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_10, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(4, GD.ROW10, HURDLE_FOREST1_10, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_6].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_7].setStyleName(1,3);
 		
@@ -982,8 +981,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(4, 4, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(2, 6, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(4, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(2, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_7].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// This block repeats style 8 call for call, including setStyleName(1,3). The two have to
 		// be changed together.
@@ -998,8 +997,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, 4, 77, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(0, 5, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, 7, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, HURDLE_FOREST1_10, 57, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, GD.ROW10, 57, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_8].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_9].setStyleName(1);
 		
@@ -1019,10 +1018,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(0, 9, LTRTHDL, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(2, 9, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(4, 9, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(2, HURDLE_FOREST1_10, 79, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(2, GD.ROW10, 79, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_9].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_10].setStyleName(1);
 		
@@ -1037,9 +1036,9 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(4, 7, 60, 4, off, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(2, 8, HURDLE_FOREST1_28, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(2, HURDLE_FOREST1_10, 7, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(0, HURDLE_FOREST1_10, F2_LR_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(2, GD.ROW10, 7, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(0, GD.ROW10, F2_LR_1, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_10].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_11].setStyleName(1);
 		
@@ -1058,8 +1057,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(4, 7, 60, 4, off, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(2, 9, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(4, HURDLE_FOREST1_10, 7, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(4, GD.ROW10, 7, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_11].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_12].setStyleName(1);
 		
@@ -1075,9 +1074,9 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(4, 9, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(0, 9, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(2, 9, 55, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(4, HURDLE_FOREST1_10, LTRTHDL, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(4, GD.ROW10, LTRTHDL, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_12].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// This block assigns no rotation before its first entry that passes ang. That entry takes
 		// the (0,180,0) left by the block above, so the two blocks cannot be reordered freely.
@@ -1092,13 +1091,13 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(2, 6, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(4, 7, LTRTHDL2, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(0, 7, LTRTHDL3, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(2, 9, F2_ST_LT_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_13].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_14].setStyleName(1);
 		
@@ -1117,9 +1116,9 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(2, 8, HURDLE_FOREST1_34, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(2, HURDLE_FOREST1_10, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(4, GD.ROW10, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(0, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_14].addChars(2, GD.ROW10, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_15].setStyleName(1);
 		
@@ -1133,8 +1132,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(0, 2, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(0, 3, HURDLE_FOREST_EASY_1_6, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(4, 9, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_15].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_16].setStyleName(1);
 		
@@ -1154,10 +1153,10 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_16].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_17].setStyleName(1);
 		
@@ -1177,10 +1176,10 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,0);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(2, 2, F2_ST_LT_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_17].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_18].setStyleName(1);
 		
@@ -1206,10 +1205,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(4, 5, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(0, 5, HURDLE_FOREST_EASY_1_9, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(2, 5, HURDLE_FOREST_EASY_1_28, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_18].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_19].setStyleName(1);
 		
@@ -1227,8 +1226,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(4, 8, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(0, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(2, 8, HURDLE_FOREST_EASY_1_25, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(0, HURDLE_FOREST1_10, F2_ST_LT_1, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(0, GD.ROW10, F2_ST_LT_1, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_19].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_20].setStyleName(1);
 		
@@ -1247,12 +1246,12 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(0, 8, HURDLE_FOREST_EASY_1_29, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(2, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		
-		// The 270 reaches only the F2_LR_S_0 entry in the HURDLE_FOREST1_10 position. The closing
+		// The 270 reaches only the F2_LR_S_0 entry in row 10. The closing
 		// call passes GD.ZERO.
 		ang 	= new Vector3(0,270,0);
 		
-		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(2, HURDLE_FOREST1_10, F2_LR_S_0, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(2, GD.ROW10, F2_LR_S_0, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_20].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_21].setStyleName(1);
 		
@@ -1270,8 +1269,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(2, 9, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(0, 9, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(4, 9, HURDLE_FOREST_EASY_1_6, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_21].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_22].setStyleName(1);
 		
@@ -1286,8 +1285,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(2, 7, HURDLE_FOREST_EASY_1_19, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(0, 8, HURDLE_FOREST_EASY_1_20, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(2, 9, HURDLE_FOREST_EASY_1_21, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(4, GD.ROW10, HURDLE_FOREST_EASY_1_22, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_22].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_23].setStyleName(1);
 		
@@ -1301,8 +1300,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(2, 7, HURDLE_FOREST_EASY_1_10, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(0, 8, HURDLE_FOREST_EASY_1_14, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(2, 9, HURDLE_FOREST_EASY_1_15, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_16, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(4, GD.ROW10, HURDLE_FOREST_EASY_1_16, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_23].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_24].setStyleName(1);
 		
@@ -1322,8 +1321,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(0, 8, HURDLE_FOREST_EASY_1_0, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(2, 9, HURDLE_FOREST_EASY_1_25, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_24].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_25].setStyleName(1);
 		
@@ -1340,8 +1339,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(0, 8, HURDLE_FOREST_EASY_1_11, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(2, 9, HURDLE_FOREST1_27, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(2, HURDLE_FOREST1_10, F2_LR_3, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(2, GD.ROW10, F2_LR_3, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_25].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_26].setStyleName(1);
 		
@@ -1355,8 +1354,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(2, 7, HURDLE_FOREST_EASY_1_5, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(0, 8, HURDLE_FOREST_EASY_1_6, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(2, 9, HURDLE_FOREST_EASY_1_7, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(0, GD.ROW10, HURDLE_FOREST_EASY_1_8, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_26].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_27].setStyleName(1);
 		
@@ -1371,8 +1370,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, 6, HURDLE_FOREST_EASY_1_34, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, 6, HURDLE_FOREST1_28, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, HURDLE_FOREST1_10, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, GD.ROW10, LTRTHDL1, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_27].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_28].setStyleName(1);
 		
@@ -1384,8 +1383,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, 4, HURDLE_FOREST_EASY_1_34, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(4, 6, 64, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, 7, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_28].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_29].setStyleName(1);
 		
@@ -1400,8 +1399,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(0, 6, HURDLE_FOREST_EASY_1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(2, 8, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(0, 5, HURDLE_FOREST_EASY_1_15, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_17, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(2, GD.ROW10, HURDLE_FOREST1_17, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_29].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_30].setStyleName(1);
 		
@@ -1415,10 +1414,10 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, 7, HURDLE_FOREST_EASY_1_13, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, 9, LTRTHDL1_1, 4, GD.ZERO, ang);
 		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(0, 9, 76, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(4, HURDLE_FOREST1_10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, GD.ROW10, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(0, GD.ROW10, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(4, GD.ROW10, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_30].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_31].setStyleName(1);
 		
@@ -1434,8 +1433,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(2, 9, HURDLE_FOREST1_27, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(0, 9, HURDLE_FOREST1_29, 4, GD.ZERO, GD.ZERO);
 		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(4, 9, HURDLE_FOREST1_30, 4, GD.ZERO, GD.ZERO);
-		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(2, HURDLE_FOREST1_10, F2_ST_0, 4, GD.ZERO, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(2, GD.ROW10, F2_ST_0, 4, GD.ZERO, ang);
+		StyleObj[HURDLE_FOREST_EASY_1_31].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// As with HURDLE_FOREST1_32, ang is not assigned in this block. The single entry passes
 		// the (0,180,0) left by the style above. HURDLE_FOREST1_32 and this style hold the same
@@ -1444,19 +1443,19 @@ public partial class GameStyles:MonoBehaviour {
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST_EASY_1_32].addChars(2, 7, 115, 4, off, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_32].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_32].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_33].setStyleName(1);
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST_EASY_1_33].addChars(2, 7, 116, 4, off, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_33].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_33].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[HURDLE_FOREST_EASY_1_34].setStyleName(1);
 		
 		off 	= new Vector3(0,-0.15f,0);
 		StyleObj[HURDLE_FOREST_EASY_1_34].addChars(2, 7, 120, 4, off, ang);
-		StyleObj[HURDLE_FOREST_EASY_1_34].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[HURDLE_FOREST_EASY_1_34].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// F2_ST_0 and most styles after it pass off on nearly every entry. Each one pairs a tilt
 		// in ang's x component with a raise in off's y component. From here to the end of the
@@ -1529,14 +1528,14 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_ST_0].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_25, 4, off, ang);
+		StyleObj[F2_ST_0].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_25, 4, off, ang);
 		
-		// In this method, a tilt of -11.75 reaches only entries in the HURDLE_FOREST1_11 position.
+		// In this method, a tilt of -11.75 reaches only entries in row 11.
 		// The closing call after it passes GD.ZERO for both vectors, so it is not affected.
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[F2_ST_0].addChars(0, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_27, 4, off, ang);
-		StyleObj[F2_ST_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_0].addChars(0, GD.ROW11, HURDLE_FOREST_EASY_1_27, 4, off, ang);
+		StyleObj[F2_ST_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_ST_1].setStyleName(1);
 		
@@ -1587,8 +1586,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_ST_1].addChars(2, HURDLE_FOREST1_10, F2_RT_4, 4, off, ang);
-		StyleObj[F2_ST_1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_1].addChars(2, GD.ROW10, F2_RT_4, 4, off, ang);
+		StyleObj[F2_ST_1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_ST_2].setStyleName(1);
 		
@@ -1629,8 +1628,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.3f,0);
-		StyleObj[F2_ST_2].addChars(2, HURDLE_FOREST1_10, F2_LR_1, 4, off, ang);
-		StyleObj[F2_ST_2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_2].addChars(2, GD.ROW10, F2_LR_1, 4, off, ang);
+		StyleObj[F2_ST_2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_ST_3].setStyleName(1);
 		
@@ -1669,8 +1668,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_ST_3].addChars(2, HURDLE_FOREST1_10, F2_LR_1, 4, off, ang);
-		StyleObj[F2_ST_3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_3].addChars(2, GD.ROW10, F2_LR_1, 4, off, ang);
+		StyleObj[F2_ST_3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_ST_4].setStyleName(1);
 		
@@ -1733,13 +1732,13 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_ST_4].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_20, 4, off, ang);
-		StyleObj[F2_ST_4].addChars(0, HURDLE_FOREST1_10, HURDLE_FOREST1_16, 4, off, ang);
+		StyleObj[F2_ST_4].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_20, 4, off, ang);
+		StyleObj[F2_ST_4].addChars(0, GD.ROW10, HURDLE_FOREST1_16, 4, off, ang);
 		
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[F2_ST_4].addChars(0, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_21, 4, off, ang);
-		StyleObj[F2_ST_4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_4].addChars(0, GD.ROW11, HURDLE_FOREST_EASY_1_21, 4, off, ang);
+		StyleObj[F2_ST_4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Most F2_RT_* blocks pair tilt -4 with raise 1.6 and tilt -2 with raise 2.9 for their
 		// early entries. F2_RT_2 uses 2.1 and 2.8 instead.
@@ -1790,7 +1789,7 @@ public partial class GameStyles:MonoBehaviour {
 		off 	= new Vector3(0,3.5f,0);
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,2.8f,0);
-		StyleObj[F2_RT_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_RT_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_RT_1].setStyleName(1);
 		
@@ -1825,7 +1824,7 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,3.5f,0);
-		StyleObj[F2_RT_1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_RT_1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_RT_2].setStyleName(1);
 		
@@ -1860,8 +1859,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,2.2f,0);
-		StyleObj[F2_RT_2].addChars(2, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_11, 4, off, ang);
-		StyleObj[F2_RT_2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_RT_2].addChars(2, GD.ROW11, HURDLE_FOREST_EASY_1_11, 4, off, ang);
+		StyleObj[F2_RT_2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_RT_3].setStyleName(1);
 		
@@ -1899,11 +1898,11 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,2,0);
-		StyleObj[F2_RT_3].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST1_20, 4, off, ang);
+		StyleObj[F2_RT_3].addChars(2, GD.ROW10, HURDLE_FOREST1_20, 4, off, ang);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,2,0);
-		StyleObj[F2_RT_3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_RT_3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_RT_4].setStyleName(1);
 		
@@ -1946,12 +1945,12 @@ public partial class GameStyles:MonoBehaviour {
 		// Tilt -8 with raise 2.25. This pair appears only here.
 		ang 	= new Vector3(-8,180,0);
 		off 	= new Vector3(0,2.25f,0);
-		StyleObj[F2_RT_4].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_28, 4, off, ang);
-		StyleObj[F2_RT_4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_RT_4].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_28, 4, off, ang);
+		StyleObj[F2_RT_4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Nearly every entry in F2_ST_LT_0 has no tilt and differs only in raise, so each group
-		// assigns off again. Tilts of -2 and -4 appear only in the last two entries before the
-		// HURDLE_FOREST1_11 position.
+		// assigns off again. Tilts of -2 and -4 appear only in the last two entries before
+		// row 11.
 		StyleObj[F2_ST_LT_0].setStyleName(1);
 		
 		ang 	= new Vector3(0,180,0);
@@ -2001,12 +2000,12 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_ST_LT_0].addChars(0, HURDLE_FOREST1_10, F2_LR_1, 4, off, ang);
+		StyleObj[F2_ST_LT_0].addChars(0, GD.ROW10, F2_LR_1, 4, off, ang);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,1.5f,0);
-		StyleObj[F2_ST_LT_0].addChars(2, HURDLE_FOREST1_11, 57, 4, off, ang);
-		StyleObj[F2_ST_LT_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_LT_0].addChars(2, GD.ROW11, 57, 4, off, ang);
+		StyleObj[F2_ST_LT_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// F2_ST_LT_1 lists nearly the same entries as F2_ST_LT_0, but most are raised 3.5 with no
 		// tilt, where F2_ST_LT_0 uses raises from 1 to 3.3 for the same positions.
@@ -2056,11 +2055,11 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4,180,0);
 		off 	= new Vector3(0,1.6f,0);
-		StyleObj[F2_ST_LT_1].addChars(0, HURDLE_FOREST1_10, F2_LR_1, 4, off, ang);
+		StyleObj[F2_ST_LT_1].addChars(0, GD.ROW10, F2_LR_1, 4, off, ang);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,0,0);
-		StyleObj[F2_ST_LT_1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_LT_1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// Every entry in F2_ST_RT_0 has no tilt. Raises run from 1 to 2.6.
 		StyleObj[F2_ST_RT_0].setStyleName(1);
@@ -2104,12 +2103,12 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,2.2f,0);
-		StyleObj[F2_ST_RT_0].addChars(0, HURDLE_FOREST1_10, 57, 4, off, ang);
+		StyleObj[F2_ST_RT_0].addChars(0, GD.ROW10, 57, 4, off, ang);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[F2_ST_RT_0].addChars(4, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_25, 4, off, ang);
-		StyleObj[F2_ST_RT_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_ST_RT_0].addChars(4, GD.ROW11, HURDLE_FOREST_EASY_1_25, 4, off, ang);
+		StyleObj[F2_ST_RT_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// F2_LR_0 to F2_LR_4 and LTRTHDL to LTRTHDL5 take 5 as setStyleName's second argument.
 		// They pass 2 as the fourth argument for a first group of entries and 1 for a second
@@ -2122,12 +2121,12 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[F2_LR_0].addChars(2, 5, HURDLE_FOREST_EASY_1_11, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(4, 5, 57, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(2, 8, HURDLE_FOREST_EASY_1_14, 2, GD.ZERO, ang);
-		StyleObj[F2_LR_0].addChars(2, HURDLE_FOREST1_10, 9, 2, GD.ZERO, ang);
+		StyleObj[F2_LR_0].addChars(2, GD.ROW10, 9, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(0, 2, 8, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(2, 5, HURDLE_FOREST1_10, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(4, 7, HURDLE_FOREST_EASY_1_14, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_0].addChars(2, 9, F2_LR_1, 1, GD.ZERO, ang);
-		StyleObj[F2_LR_0].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_0].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_LR_1].setStyleName(1,5);
 		
@@ -2154,7 +2153,7 @@ public partial class GameStyles:MonoBehaviour {
 		
 		StyleObj[F2_LR_1].addChars(2, 7, 57, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_1].addChars(2, 9, F2_ST_0, 1, GD.ZERO, ang);
-		StyleObj[F2_LR_1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_LR_2].setStyleName(1,5);
 		
@@ -2172,7 +2171,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[F2_LR_2].addChars(2, 5, HURDLE_FOREST_EASY_1_25, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_2].addChars(2, 7, F2_LR_1, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_2].addChars(2, 9, 55, 1, GD.ZERO, ang);
-		StyleObj[F2_LR_2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_LR_3].setStyleName(1,5);
 		
@@ -2183,7 +2182,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[F2_LR_3].addChars(2, 6, F2_ST_4, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_3].addChars(4, 9, F2_LR_1, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_3].addChars(2, 9, 56, 2, GD.ZERO, ang);
-		StyleObj[F2_LR_3].addChars(0, HURDLE_FOREST1_10, 55, 2, GD.ZERO, ang);
+		StyleObj[F2_LR_3].addChars(0, GD.ROW10, 55, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_3].addChars(2, 2, HURDLE_FOREST1_17, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_3].addChars(2, 4, HURDLE_FOREST_EASY_1_28, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_3].addChars(2, 9, LTRTHDL1_1, 1, GD.ZERO, ang);
@@ -2193,7 +2192,7 @@ public partial class GameStyles:MonoBehaviour {
 		ang 	= new Vector3(0,180,20);
 		
 		StyleObj[F2_LR_3].addChars(4, 9, LTRTHDL1_2, 1, GD.ZERO, ang);
-		StyleObj[F2_LR_3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[F2_LR_4].setStyleName(1,5);
 		
@@ -2203,7 +2202,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[F2_LR_4].addChars(2, 7, F2_RT_3, 2, GD.ZERO, ang);
 		StyleObj[F2_LR_4].addChars(0, 2, 9, 1, GD.ZERO, ang);
 		StyleObj[F2_LR_4].addChars(2, 4, HURDLE_FOREST_EASY_1_0, 1, GD.ZERO, ang);
-		StyleObj[F2_LR_4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, ang);
+		StyleObj[F2_LR_4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, ang);
 		
 		// F2_LR_S_0 holds two complete groups, each with its own closing call. The entries with 2
 		// as the fourth argument end with a closing call at 2. The entries with 1 follow and end
@@ -2260,7 +2259,7 @@ public partial class GameStyles:MonoBehaviour {
 		off 	= new Vector3(0,1,0);
 		// Closing call for the group at 2. It passes GD.ZERO for both vectors, and the entries at
 		// 1 start after it.
-		StyleObj[F2_LR_S_0].addChars(2, HURDLE_FOREST1_11, 0, 2, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_S_0].addChars(2, GD.ROW11, 0, 2, GD.ZERO, GD.ZERO);
 		
 		// Tilt 10 with raise 1.5. This pair appears only here.
 		ang 	= new Vector3(10,180,0);
@@ -2298,7 +2297,7 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(2,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[F2_LR_S_0].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_14, 1, off, ang);
+		StyleObj[F2_LR_S_0].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_14, 1, off, ang);
 		
 		ang 	= new Vector3(2,180,0);
 		off 	= new Vector3(0,3,0);
@@ -2306,7 +2305,7 @@ public partial class GameStyles:MonoBehaviour {
 		off 	= new Vector3(0,2.5f,0);
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[F2_LR_S_0].addChars(2, HURDLE_FOREST1_11, 0, 1, GD.ZERO, GD.ZERO);
+		StyleObj[F2_LR_S_0].addChars(2, GD.ROW11, 0, 1, GD.ZERO, GD.ZERO);
 		
 		// setStyleName's second argument here is HURDLE_FOREST1_27. That constant also indexes a
 		// style and appears as a third addChars value, so changing it changes all three uses.
@@ -2352,13 +2351,13 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[LTRTHDL1_1].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_17, 2, off, ang);
+		StyleObj[LTRTHDL1_1].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_17, 2, off, ang);
 		
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1.5f,0);
 		// Closing call for the group at 2. The group at 1 starts right after it, and sets ang and
 		// off again before its first entry.
-		StyleObj[LTRTHDL1_1].addChars(2, HURDLE_FOREST1_11, 0, 2, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1_1].addChars(2, GD.ROW11, 0, 2, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,0.4f,0);
@@ -2399,8 +2398,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[LTRTHDL1_1].addChars(2, HURDLE_FOREST1_10, F2_RT_4, 1, off, ang);
-		StyleObj[LTRTHDL1_1].addChars(2, HURDLE_FOREST1_11, 0, 1, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1_1].addChars(2, GD.ROW10, F2_RT_4, 1, off, ang);
+		StyleObj[LTRTHDL1_1].addChars(2, GD.ROW11, 0, 1, GD.ZERO, GD.ZERO);
 		
 		// Uses the same setStyleName arguments as LTRTHDL1_1.
 		StyleObj[LTRTHDL1_2].setStyleName(1,HURDLE_FOREST1_27);
@@ -2446,12 +2445,12 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[LTRTHDL1_2].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_17, 2, off, ang);
+		StyleObj[LTRTHDL1_2].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_17, 2, off, ang);
 		
 		ang 	= new Vector3(-11.75f,180,0);
 		off 	= new Vector3(0,1,0);
-		StyleObj[LTRTHDL1_2].addChars(0, HURDLE_FOREST1_11, HURDLE_FOREST_EASY_1_26, 2, off, ang);
-		StyleObj[LTRTHDL1_2].addChars(2, HURDLE_FOREST1_11, 0, 2, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1_2].addChars(0, GD.ROW11, HURDLE_FOREST_EASY_1_26, 2, off, ang);
+		StyleObj[LTRTHDL1_2].addChars(2, GD.ROW11, 0, 2, GD.ZERO, GD.ZERO);
 		
 		ang 	= new Vector3(0,180,0);
 		off 	= new Vector3(0,0.4f,0);
@@ -2490,8 +2489,8 @@ public partial class GameStyles:MonoBehaviour {
 		
 		ang 	= new Vector3(-4.8f,180,0);
 		off 	= new Vector3(0,2.5f,0);
-		StyleObj[LTRTHDL1_2].addChars(2, HURDLE_FOREST1_10, F2_RT_4, 1, off, ang);
-		StyleObj[LTRTHDL1_2].addChars(2, HURDLE_FOREST1_11, 0, 1, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1_2].addChars(2, GD.ROW10, F2_RT_4, 1, off, ang);
+		StyleObj[LTRTHDL1_2].addChars(2, GD.ROW11, 0, 1, GD.ZERO, GD.ZERO);
 		
 		// TUTORIAL1 has two entries sharing first position 2 and second position 0, and two more
 		// sharing 2 and 4. Each call is made in turn.
@@ -2506,8 +2505,8 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[TUTORIAL1].addChars(2, 8, HURDLE_FOREST_EASY_1_11, 4, GD.ZERO, ang);
 		StyleObj[TUTORIAL1].addChars(0, 8, HURDLE_FOREST_EASY_1_20, 4, GD.ZERO, ang);
 		StyleObj[TUTORIAL1].addChars(4, 8, HURDLE_FOREST_EASY_1_14, 4, GD.ZERO, ang);
-		StyleObj[TUTORIAL1].addChars(2, HURDLE_FOREST1_10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
-		StyleObj[TUTORIAL1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[TUTORIAL1].addChars(2, GD.ROW10, HURDLE_FOREST_EASY_1_33, 4, GD.ZERO, ang);
+		StyleObj[TUTORIAL1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[TUTORIAL2].setStyleName(1);
 		
@@ -2522,14 +2521,14 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[TUTORIAL2].addChars(0, 4, HURDLE_FOREST_EASY_1_14, 4, GD.ZERO, ang);
 		StyleObj[TUTORIAL2].addChars(4, 4, HURDLE_FOREST_EASY_1_31, 4, GD.ZERO, ang);
 		StyleObj[TUTORIAL2].addChars(2, 5, 117, 4, GD.ZERO, ang);
-		StyleObj[TUTORIAL2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[TUTORIAL2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// EMPTYHDL gets only the closing call.
 		StyleObj[EMPTYHDL].setStyleName(1);
 		
 		ang 	= new Vector3(0,180,0);
 		
-		StyleObj[EMPTYHDL].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[EMPTYHDL].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[LTRTHDL].setStyleName(1,5);
 		
@@ -2544,7 +2543,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL].addChars(2, 5, HURDLE_FOREST1_10, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL].addChars(4, 7, 58, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL].addChars(2, 9, F2_LR_1, 1, GD.ZERO, ang);
-		StyleObj[LTRTHDL].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// In LTRTHDL1, the group at 1 repeats the first two arguments of the group at 2 call for
 		// call: (0,2), (2,6), (4,4), (2,4), (0,5), (2,8), (2,9). Only the third values differ.
@@ -2566,7 +2565,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL1].addChars(0, 5, 55, 1, GD.ZERO, ang);
 		StyleObj[LTRTHDL1].addChars(2, 8, F2_RT_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL1].addChars(2, 9, 9, 1, GD.ZERO, GD.ZERO);
-		StyleObj[LTRTHDL1].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL1].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// LTRTHDL2 follows the same rule. Both groups use (2,2), (2,6), (4,4), (2,4), (0,5),
 		// (4,5), (2,8), (2,9) in that order.
@@ -2590,7 +2589,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL2].addChars(4, 5, TUTORIAL2, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL2].addChars(2, 8, F2_RT_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL2].addChars(2, 9, 9, 1, GD.ZERO, GD.ZERO);
-		StyleObj[LTRTHDL2].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL2].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[LTRTHDL3].setStyleName(1,5);
 		
@@ -2610,7 +2609,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL3].addChars(4, 5, TUTORIAL2, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL3].addChars(2, 8, F2_RT_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL3].addChars(2, 9, 9, 1, GD.ZERO, GD.ZERO);
-		StyleObj[LTRTHDL3].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL3].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		StyleObj[LTRTHDL4].setStyleName(1,5);
 		
@@ -2633,7 +2632,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL4].addChars(4, 6, F2_LR_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL4].addChars(2, 8, F2_RT_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL4].addChars(2, 9, 9, 1, GD.ZERO, GD.ZERO);
-		StyleObj[LTRTHDL4].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL4].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		// LTRTHDL5 repeats LTRTHDL4 and adds an entry at (4,7) to each group, with third values 61
 		// and 62. Its group at 1 also has an extra entry at (2,6).
@@ -2661,7 +2660,7 @@ public partial class GameStyles:MonoBehaviour {
 		StyleObj[LTRTHDL5].addChars(4, 7, 62, 1, GD.ZERO, ang);
 		StyleObj[LTRTHDL5].addChars(2, 8, F2_RT_4, 1, GD.ZERO, GD.ZERO);
 		StyleObj[LTRTHDL5].addChars(2, 9, 9, 1, GD.ZERO, GD.ZERO);
-		StyleObj[LTRTHDL5].addChars(2, HURDLE_FOREST1_11, 0, 4, GD.ZERO, GD.ZERO);
+		StyleObj[LTRTHDL5].addChars(2, GD.ROW11, 0, 4, GD.ZERO, GD.ZERO);
 		
 		}
 		
