@@ -42,7 +42,7 @@ public class boostManager : MonoBehaviour
 		// five-x item.
 		EventDelegate.Set(grpButton[0].onClick, clickHead);
 	 	EventDelegate.Set(grpButton[1].onClick, clickMega);
-		EventDelegate.Set(grpButton[2].onClick, clickDouble);
+		EventDelegate.Set(grpButton[2].onClick, clickShield);
 		EventDelegate.Set(grpButton[3].onClick, clickNeutro);
 		EventDelegate.Set(grpButton[4].onClick, clickEquake);
 		EventDelegate.Set(grpButton[5].onClick, clickSlow);
@@ -116,7 +116,7 @@ public class boostManager : MonoBehaviour
 			alert.active=true;
 		}
 	}
-	void clickDouble()
+	void clickShield()
 	{
 		totalCoin=gameDb.getTotalCoin();
 		if(totalCoin>=shieldCoin)
