@@ -211,8 +211,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 		}
 		
 		
-		List<int> auxSectionIndices = new List<int>();
-		
 		//		explicit data and section indices
 		InitTableView(auxOriginalData, null, 0);
 	}
@@ -313,8 +311,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 			}
 			
 			
-			List<int> auxSectionIndices = new List<int>();
-			
 			//		explicit data and section indices
 			InitTableView(auxOriginalData, null, 0);
 		}
@@ -355,8 +351,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 			}
 			
 			
-			List<int> auxSectionIndices = new List<int>();
-			
 			//		explicit data and section indices
 			InitTableView(auxOriginalData, null, 0);
 		}
@@ -391,8 +385,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 				dataList2.Add(value);
 			}
 			
-			
-			List<int> auxSectionIndices = new List<int>();
 			
 			//		explicit data and section indices
 			InitTableView(auxOriginalData, null, 0);
@@ -431,8 +423,6 @@ public class InfiniteListPopulator : MonoBehaviour {
 				dataList2.Add(value);
 			}
 			
-			
-			List<int> auxSectionIndices = new List<int>();
 			
 			//		explicit data and section indices
 			InitTableView(auxOriginalData, null, 0);
@@ -560,15 +550,13 @@ public class InfiniteListPopulator : MonoBehaviour {
 	/// </summary>
 	public void parseJsonValue(string val) 
 	{
-		string name = string.Empty;
-
 		loadingStatus = "Parsing Data";
 
 		value = val;
 
 		var N = SimpleJSON.JSON.Parse(val);
 
-		name = N["name"].Value;
+		string name = N["name"].Value;
 
 		// Any exception reading location.name leaves LocationName empty. The location of the first
 		// work entry is then tried.

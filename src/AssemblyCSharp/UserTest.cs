@@ -319,9 +319,8 @@ public class UserTest : MonoBehaviour
 		/// </summary>
 		public string parseJsonValue(string val){
 			
-			string rtnMessage=string.Empty;
 			JSONNode json = JSON.Parse(val);
-			rtnMessage =	json["details"].Value;
+			string rtnMessage = json["details"].Value;
 			if(rtnMessage==string.Empty)
 			{
 				rtnMessage="Success";
